@@ -168,7 +168,7 @@ namespace NetworkMoniteringnitRenvivel
 
                 //アプリデータディレクトリ削除および再作成
                 deleteAppWorkDirectoryFiles();
-                this.macAddressGenerator.initialize();
+                macAddressGenerator.initialize();
                 createAppDefaultSettingFiles();
 
                 //カレント設定ファイルパスをクリア
@@ -309,7 +309,7 @@ namespace NetworkMoniteringnitRenvivel
 
             this.importInitialDirectory = Path.GetDirectoryName(settingFile);
 
-            this.macAddressGenerator.initialize();
+            macAddressGenerator.initialize();
             dataImportZip(settingFile);
 
             //取り込んだファイルを反映させるためにビューを切り替える

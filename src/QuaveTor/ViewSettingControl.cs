@@ -158,8 +158,8 @@ namespace NetworkMoniteringnitRenvivel{
 			//初期化時から設定が変更されたかをチェック
 			if (isAlterConfigContents(ctrl)){
 				//変更がある場合は、処理続行の確認
-				string title = m_main.dsBrilazaConfig.getMessageTitle("AS001CNF002");
-				string message = m_main.dsBrilazaConfig.getMessage("AS001I007");
+				string title = m_main.dsAileConfig.getMessageTitle("AS001CNF002");
+				string message = m_main.dsAileConfig.getMessage("AS001I007");
 				Form_Confirmation cnf = new Form_Confirmation(title, new string[]{ message });
 				cnf.btnOKEvent += confirmOKEvent;
 				cnf.btnCancelEvent += confirmCancelEvent;
@@ -228,7 +228,7 @@ namespace NetworkMoniteringnitRenvivel{
 		/// <param name="sender">イベント発生箇所のオブジェクト</param>
 		/// <param name="e">イベント引数</param>
 		private void btnSaveConfigure_Click(object sender, EventArgs e){
-			Form_Confirmation cnf = new Form_Confirmation(Properties.Resources.VIEWSETTING, new string[]{ m_main.dsBrilazaConfig.getMessage("AS001I004") });
+			Form_Confirmation cnf = new Form_Confirmation(Properties.Resources.VIEWSETTING, new string[]{ m_main.dsAileConfig.getMessage("AS001I004") });
 			cnf.btnOKEvent += confirmOKEvent;
 			cnf.btnCancelEvent += confirmCancelEvent;
 			if (cnf.ShowDialog() == DialogResult.OK){
@@ -244,14 +244,14 @@ namespace NetworkMoniteringnitRenvivel{
 						m_main.saveAsZip();
 						//画面表示の初期化を行う
 						initializeControls();
-						string sMsg = m_main.dsBrilazaConfig.getMessage("AS004I001");
+						string sMsg = m_main.dsAileConfig.getMessage("AS004I001");
 						Form_Complete frm = new Form_Complete(Properties.Resources.VIEWSETTING, sMsg);
 						frm.ShowDialog();
 						frm.Dispose();
 					}
 				} 
 				else{
-					string sMsgTitle = m_main.dsBrilazaConfig.getMessageTitle("AS001ERR004");
+					string sMsgTitle = m_main.dsAileConfig.getMessageTitle("AS001ERR004");
 					Form_Error frmErr = new Form_Error(sMsgTitle, message);
 					frmErr.ShowDialog();
 					frmErr.Dispose();
@@ -268,40 +268,40 @@ namespace NetworkMoniteringnitRenvivel{
 		private void initControls(){
 			if (m_main != null){
 				//ビューワ表示情報
-				showInfoRows = m_main.dsBrilazaConfig.getViewerShowInfoItems();
+				showInfoRows = m_main.dsAileConfig.getViewerShowInfoItems();
 				setComboItemFromDataset("ViewerShowInfo", cmbViewerShowInfo, showInfoRows, ref defaultViewShowInfoIndex);
 
 				//ビューワシーケンス間隔時間(デフォルト値の秒数を文字列変換)
-				dsSettings.ViewerSettingDefaultRow viewerSeqDefaultRow = m_main.dsBrilazaConfig.getViewerSettingDefaultItems("ViewerSeqTime");
+				dsSettings.ViewerSettingDefaultRow viewerSeqDefaultRow = m_main.dsAileConfig.getViewerSettingDefaultItems("ViewerSeqTime");
 				this.txtViewerSeqInterval.Text = viewerSeqDefaultRow["Value"].ToString();
 
 				//ライブ映像画面フィット
-				liveviewFittingRows = m_main.dsBrilazaConfig.getLiveviewFittingItem();
+				liveviewFittingRows = m_main.dsAileConfig.getLiveviewFittingItem();
 				setComboItemFromDataset("LiveviewFittingItem", cmbLiveviewFitting, liveviewFittingRows, ref defaultLiveviewFittingIndex);
 
 				//分割線表示
-				partingLineSizeRows = m_main.dsBrilazaConfig.getPartingLineSizeItem();
+				partingLineSizeRows = m_main.dsAileConfig.getPartingLineSizeItem();
 				setComboItemFromDataset("PartingLineSizeItem", cmbPartingLineSize, partingLineSizeRows, ref defaultPartingLineSizeIndex);
 
 				//スタートビューワ分割数
-				viewerSplitRows = m_main.dsBrilazaConfig.getViewerSplitItems();
+				viewerSplitRows = m_main.dsAileConfig.getViewerSplitItems();
 				setComboItemFromDataset("StartViewer", cmbStartViewer, viewerSplitRows, ref defaultStartViewerIndex);
 
 				//スタートビューワのシーケンス
-				startViewerSeqRows = m_main.dsBrilazaConfig.getStartViewerSeqItems();
+				startViewerSeqRows = m_main.dsAileConfig.getStartViewerSeqItems();
 				setComboItemFromDataset("StartViewerSeq", cmbStartViewerSeq, startViewerSeqRows, ref defaultStartViewSeqIndex);
 
 
 				//カスタムレイアウト　使用
-				customLayoutUseRows = m_main.dsBrilazaConfig.getCustomLayoutUseItem();
+				customLayoutUseRows = m_main.dsAileConfig.getCustomLayoutUseItem();
 				setComboItemFromDataset("CustomLayoutUse", cmbCustomLayoutUse, customLayoutUseRows, ref defaultCustomLayoutUseIndex);
 
 				//カスタムレイアウト　縦分割
-				customLayoutVSplitRows = m_main.dsBrilazaConfig.getCustomLayoutVSplitItem();
+				customLayoutVSplitRows = m_main.dsAileConfig.getCustomLayoutVSplitItem();
 				setComboItemFromDataset("CustomLayoutVSplit", cmbCustomLayoutVSplit, customLayoutVSplitRows, ref defaultCustomLayoutVSplitIndex);
 
 				//カスタムレイアウト　横分割
-				customLayoutHSplitRows = m_main.dsBrilazaConfig.getCustomLayoutHSplitItem();
+				customLayoutHSplitRows = m_main.dsAileConfig.getCustomLayoutHSplitItem();
 				setComboItemFromDataset("CustomLayoutHSplit", cmbCustomLayoutHSplit, customLayoutHSplitRows, ref defaultCustomLayoutHSplitIndex);
 
 				viewerSettingControl.initControls();
@@ -340,7 +340,7 @@ namespace NetworkMoniteringnitRenvivel{
 		/// <param name="defaultIndex">デフォルトインデックス配列格納用</param>
 		private void setComboItemFromDataset(string itemKey, ComboBox cmbObj, DataRow[] setDataRows, ref int defaultIndex){
 			string exName = string.Format("{0}Default", itemKey);
-			dsSettings.ViewerSettingDefaultRow defautlRow = m_main.dsBrilazaConfig.getViewerSettingDefaultItems(exName);
+			dsSettings.ViewerSettingDefaultRow defautlRow = m_main.dsAileConfig.getViewerSettingDefaultItems(exName);
 			DictionaryEntry sDefaultDic = new DictionaryEntry();
 			//保存するインデックス番号を初期化
 			int saveIndex = 0;
@@ -629,7 +629,7 @@ namespace NetworkMoniteringnitRenvivel{
 				if (((DictionaryEntry)cmbCustomLayoutUse.SelectedItem).Value.ToString().Equals(Properties.Settings.Default.CustomLayoutNoUseIndex)){
 					if (startSplitSelect.Value.ToString().Equals(Properties.Settings.Default.CustomLayoutNormalIndex) ||
 						 startSplitSelect.Value.ToString().Equals(Properties.Settings.Default.CustomLayoutVerticalIndex)){
-						message = m_main.dsBrilazaConfig.getMessage("AS004E003");
+						message = m_main.dsAileConfig.getMessage("AS004E003");
 						retVal = false;
 					}
 				}
@@ -648,14 +648,14 @@ namespace NetworkMoniteringnitRenvivel{
 			bool retVal = true;
 			if (seqTime.Equals("")){
 				retVal = false;
-				message = m_main.dsBrilazaConfig.getMessage("AS004E002");
+				message = m_main.dsAileConfig.getMessage("AS004E002");
 			}
 			
 			if (retVal){
 				int second = int.Parse(seqTime);
 				if (second < MIN_VIEWER_SEQ_INTERVAL_TIME || second > MAX_VIEWER_SEQ_INTERVAL_TIME){
 					retVal = false;
-					message = m_main.dsBrilazaConfig.getMessage("AS004E002");
+					message = m_main.dsAileConfig.getMessage("AS004E002");
 				}
 			}
 			return retVal;

@@ -75,8 +75,8 @@ namespace NetworkMoniteringnitRenvivel
 			if (this.isAlterConfigContents (ctrl))
 			{
 				// 変更があった場合は、変更を元に戻すかを確認
-				string message_title = m_main.dsBrilazaConfig.getMessageTitle ("AS001CNF002");
-				string message_body = m_main.dsBrilazaConfig.getMessage ("AS001I007");
+				string message_title = m_main.dsAileConfig.getMessageTitle ("AS001CNF002");
+				string message_body = m_main.dsAileConfig.getMessage ("AS001I007");
 
 				Form_Confirmation fComf = new Form_Confirmation (message_title, new string[] { message_body });
 				fComf.btnOKEvent += new Form_Confirmation.OK (this.confirmOKEvent);
@@ -173,7 +173,7 @@ namespace NetworkMoniteringnitRenvivel
 			retState = inputValidation.validateUserName (userName, new int[] { 3, 32 }, "._@-", ref chkMessage);
 			if (!retState)
 			{
-				message = m_main.dsBrilazaConfig.getMessage (chkMessage);
+				message = m_main.dsAileConfig.getMessage (chkMessage);
 			}
 
 			return retState;
@@ -188,7 +188,7 @@ namespace NetworkMoniteringnitRenvivel
 			retState = inputValidation.validatePassword (passwd, conf_passwd, new int[] { 5, 32 }, "._@-", ref chkMessage);
 			if (!retState)
 			{
-				message = m_main.dsBrilazaConfig.getMessage (chkMessage);
+				message = m_main.dsAileConfig.getMessage (chkMessage);
 			}
 
 			return retState;
@@ -200,7 +200,7 @@ namespace NetworkMoniteringnitRenvivel
 		{
 			Form_Confirmation fComf = new Form_Confirmation (
 				Properties.Resources.WEBSETTING,
-				new string[] { m_main.dsBrilazaConfig.getMessage ("AS001I004") });
+				new string[] { m_main.dsAileConfig.getMessage ("AS001I004") });
 			fComf.btnOKEvent += new Form_Confirmation.OK (confirmOKEvent);
 			fComf.btnCancelEvent += new Form_Confirmation.Cancel (confirmCancelEvent);
 
@@ -223,7 +223,7 @@ namespace NetworkMoniteringnitRenvivel
 
 						this.updateControlView ();
 
-						string message_body = m_main.dsBrilazaConfig.getMessage ("AS005I001");
+						string message_body = m_main.dsAileConfig.getMessage ("AS005I001");
 
 						Form_Complete fComp = new Form_Complete (Properties.Resources.WEBSETTING, message_body);
 						fComp.ShowDialog ();
@@ -234,7 +234,7 @@ namespace NetworkMoniteringnitRenvivel
 				else
 				{
 					// 入力チェックエラー
-					Form_Error fErr = new Form_Error (m_main.dsBrilazaConfig.getMessageTitle ("AS001ERR004"), message);
+					Form_Error fErr = new Form_Error (m_main.dsAileConfig.getMessageTitle ("AS001ERR004"), message);
 					fErr.ShowDialog ();
 					fErr.Dispose ();
 				}

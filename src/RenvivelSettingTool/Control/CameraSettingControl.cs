@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DynamicJson;
 using System.Drawing;
 
 namespace NetworkMoniteringnitRenvivel
@@ -355,7 +354,7 @@ namespace NetworkMoniteringnitRenvivel
 
             //MACアドレスの初期化
 
-            this.macAddressGenerator.initialize();
+            macAddressGenerator.initialize();
 
             registoredCamera = 0;
 
@@ -379,7 +378,7 @@ namespace NetworkMoniteringnitRenvivel
                         dgv[2, addCameraloop].Value = listCameraInfo[addCameraloop].ModelName;
                     }
                     dgv[3, addCameraloop].Value = listCameraInfo[addCameraloop].Host;
-                    this.macAddressGenerator.addMacAddress(listCameraInfo[addCameraloop].Mac);
+                    macAddressGenerator.addMacAddress(listCameraInfo[addCameraloop].Mac);
                     btnEntryCells[addCameraloop].Enabled = true;
                     dgv.Rows[addCameraloop].Cells["Entry"].Value = "設定";
                     btnDeleteCells[addCameraloop].Enabled = true;
@@ -422,7 +421,7 @@ namespace NetworkMoniteringnitRenvivel
             if (dgv[1, e.RowIndex].Value != null)
             {
                 //取得されているカメラ情報のMACを削除する
-                this.macAddressGenerator.deleteMacAddress(listCameraInfo[e.RowIndex].Mac);
+                macAddressGenerator.deleteMacAddress(listCameraInfo[e.RowIndex].Mac);
                 //選択された行を削除する
                 listCameraInfo.RemoveAt(e.RowIndex);
 

@@ -1,0 +1,6 @@
+namespace NetworkMoniteringnitRenvivel
+{
+    public class NetworkSettingControl : BaseControl
+    {
+    }
+}
