@@ -91,5 +91,25 @@ namespace Renvivel_SettingApp.Tests
                 Assert.Equal(before, File.ReadAllText(TestApp.ConfFile(Resources.RECCONFIG)));
             }
         }
+
+        [Fact]
+        public void SortKeepsTheFirstEntriesUpToTheMaximum()
+        {
+            RecConfig config = new RecConfig();
+            for (int i = 1; i <= Settings.Default.RecScheduleMaxCount + 1; i++)
+            {
+                config.recSchedule.Add(new RecScheduleInfo("1", i.ToString("D2") + ":00", "23:00"));
+                config.cameraRecInfo.Add(new CameraRecInfo(i.ToString(), "camera" + i, "1", "0"));
+            }
+            for (int i = config.cameraRecInfo.Count + 1; i <= Settings.Default.RecCameraMaxNumber + 1; i++)
+            {
+                config.cameraRecInfo.Add(new CameraRecInfo(i.ToString(), "camera" + i, "1", "0"));
+            }
+            config.Sort();
+            Assert.Equal(Settings.Default.RecScheduleMaxCount, config.recSchedule.Count);
+            Assert.Equal("07:00", config.recSchedule[6].startTime);
+            Assert.Equal(Settings.Default.RecCameraMaxNumber, config.cameraRecInfo.Count);
+            Assert.Equal("16", config.cameraRecInfo[15].cameraID);
+        }
     }
 }

@@ -38,7 +38,7 @@ namespace NetworkMoniteringnitRenvivel
                 cameraRecInfo.Sort((a, b) => int.Parse(a.cameraID) - int.Parse(b.cameraID));
 
                 if (Properties.Settings.Default.RecCameraMaxNumber < cameraRecInfo.Count)
-                    cameraRecInfo.RemoveRange(Properties.Settings.Default.RecCameraMaxNumber - 1,
+                    cameraRecInfo.RemoveRange(Properties.Settings.Default.RecCameraMaxNumber,
                                               cameraRecInfo.Count - Properties.Settings.Default.RecCameraMaxNumber);
             }
 
@@ -53,7 +53,7 @@ namespace NetworkMoniteringnitRenvivel
                 } while (index >= 0);
 
                 if (Properties.Settings.Default.RecScheduleMaxCount < recSchedule.Count)
-                    recSchedule.RemoveRange(Properties.Settings.Default.RecScheduleMaxCount - 1, recSchedule.Count - Properties.Settings.Default.RecScheduleMaxCount);
+                    recSchedule.RemoveRange(Properties.Settings.Default.RecScheduleMaxCount, recSchedule.Count - Properties.Settings.Default.RecScheduleMaxCount);
             }
         }
 
