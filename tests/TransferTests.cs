@@ -66,6 +66,8 @@ namespace Renvivel_SettingApp.Tests
                 Form_SettingDownload download = new Form_SettingDownload(main);
                 TestApp.Field<TextBox>(download, "txtWebAccessPasswd").Text = "12345";
                 SaveFileDialog saveDialog = TestApp.Field<SaveFileDialog>(download, "wellatiaSettingSaveFileDialog");
+                // 保存ダイアログの初期フォルダー（ダウンロード）。ない場合MonoのFileDialogは前回のフォルダーを開こうとする
+                Directory.CreateDirectory(saveDialog.InitialDirectory);
                 using (Timer saveAnswerer = new Timer { Interval = 50, Enabled = true })
                 using (DialogAnswerer answerer = new DialogAnswerer())
                 {
