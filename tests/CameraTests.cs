@@ -16,7 +16,7 @@ namespace Renvivel_SettingApp.Tests
         private static Form_Main start()
         {
             Form_Main main = TestApp.Start();
-            main.setSettingFilePath(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip"));
+            TestApp.SaveZipTo(main);
             main.changeMainControl(Settings.Default.CameraConfigControlIndex);
             return main;
         }

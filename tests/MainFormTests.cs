@@ -70,7 +70,7 @@ namespace Renvivel_SettingApp.Tests
                 Dictionary<string, string> defaults = WorkingFiles();
                 File.WriteAllText(TestApp.ConfFile("ViewConfig"), "edited");
                 File.WriteAllText(TestApp.ConfFile("WebAccessUserConfig"), "edited");
-                main.setSettingFilePath("/tmp/opened.zip");
+                TestApp.SaveZipTo(main);
 
                 using (DialogAnswerer answers = new DialogAnswerer(DialogResult.Cancel))
                 {
@@ -94,9 +94,8 @@ namespace Renvivel_SettingApp.Tests
             using (Form_Main main = TestApp.Start())
             {
                 Dictionary<string, string> defaults = WorkingFiles();
-                string saved = Path.Combine(Settings.Default.AppDataDirectory, "saved.zip");
                 main.writeWebAccessConfig(new WebAccessConfig("operator", "c2VjcmV0MQ=="));
-                main.setSettingFilePath(saved);
+                string saved = TestApp.SaveZipTo(main);
                 main.saveAsZip();
                 main.writeWebAccessConfig(new WebAccessConfig("other", "c2VjcmV0MQ=="));
 

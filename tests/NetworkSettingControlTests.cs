@@ -9,19 +9,13 @@ namespace Renvivel_SettingApp.Tests
 {
     public class NetworkSettingControlTests
     {
-        private static string NewZipPath()
-        {
-            return Path.Combine(Path.GetTempPath(), "renvivel-" + Guid.NewGuid().ToString("N") + ".zip");
-        }
-
         [Fact]
         public void SaveWritesTheRecorderSettingsAndReadsThemBack()
         {
             using (Form_Main main = TestApp.Start())
             {
                 NetworkSettingControl screen = (NetworkSettingControl)main.getViewingMainControl();
-                string zip = NewZipPath();
-                main.setSettingFilePath(zip);
+                string zip = TestApp.SaveZipTo(main);
                 TestApp.Field<IPInputControl>(screen, "ipAddressInputControl").SetIPAdressFromString("10.0.0.5");
                 TestApp.Field<IPInputControl>(screen, "subnetMaskInputControl").SetIPAdressFromString("255.0.0.0");
                 TestApp.Field<IPInputControl>(screen, "gatewayInputControl").SetIPAdressFromString("10.0.0.1");
@@ -72,8 +66,7 @@ namespace Renvivel_SettingApp.Tests
             using (Form_Main main = TestApp.Start())
             {
                 NetworkSettingControl screen = (NetworkSettingControl)main.getViewingMainControl();
-                string zip = NewZipPath();
-                main.setSettingFilePath(zip);
+                string zip = TestApp.SaveZipTo(main);
                 string networkConf = File.ReadAllText(TestApp.ConfFile(Resources.NETWORKCONFIG));
 
                 // 空のサブネットマスク（形式）、サブネット外のゲートウェイ（使用不可）

@@ -37,8 +37,7 @@ namespace Renvivel_SettingApp.Tests
                 schedule.Rows[0].Cells[2].Value = "08:00";
                 schedule.Rows[0].Cells[3].Value = "17:30";
 
-                string zip = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid().ToString("N") + ".zip");
-                main.setSettingFilePath(zip);
+                string zip = TestApp.SaveZipTo(main);
                 using (DialogAnswerer answerer = new DialogAnswerer())
                 {
                     TestApp.Click(rec, "btnSaveConfigure_Click");
@@ -82,7 +81,7 @@ namespace Renvivel_SettingApp.Tests
                 }
 
                 string before = File.ReadAllText(TestApp.ConfFile(Resources.RECCONFIG));
-                main.setSettingFilePath(Path.Combine(Path.GetTempPath(), System.Guid.NewGuid().ToString("N") + ".zip"));
+                TestApp.SaveZipTo(main);
                 using (DialogAnswerer answerer = new DialogAnswerer())
                 {
                     TestApp.Click(rec, "btnSaveConfigure_Click");

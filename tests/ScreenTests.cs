@@ -35,8 +35,7 @@ namespace Renvivel_SettingApp.Tests
             using (Form_Main main = TestApp.Start())
             {
                 File.WriteAllText(TestApp.ConfFile("CameraConfig"), "[Camera]\nID:1\nName:Entrance\nModelName:WV-S1131\nMac:02:00:00:00:00:01\nMaker:1\n");
-                string zip = Path.Combine(Settings.Default.AppDataDirectory, "view.zip");
-                main.setSettingFilePath(zip);
+                string zip = TestApp.SaveZipTo(main);
                 main.changeMainControl(0);
                 BaseControl screen = main.getViewingMainControl();
                 string before = File.ReadAllText(TestApp.ConfFile("ViewConfig"));
@@ -63,8 +62,7 @@ namespace Renvivel_SettingApp.Tests
         {
             using (Form_Main main = TestApp.Start())
             {
-                string zip = Path.Combine(Settings.Default.AppDataDirectory, "alarm.zip");
-                main.setSettingFilePath(zip);
+                string zip = TestApp.SaveZipTo(main);
                 main.changeMainControl(1);
                 BaseControl screen = main.getViewingMainControl();
 
@@ -84,8 +82,7 @@ namespace Renvivel_SettingApp.Tests
         {
             using (Form_Main main = TestApp.Start())
             {
-                string zip = Path.Combine(Settings.Default.AppDataDirectory, "web.zip");
-                main.setSettingFilePath(zip);
+                string zip = TestApp.SaveZipTo(main);
                 main.changeMainControl(5);
                 BaseControl screen = main.getViewingMainControl();
                 TestApp.Field<TextBox>(screen, "txtWebUserName").Text = "operator";

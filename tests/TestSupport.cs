@@ -48,6 +48,14 @@ namespace Renvivel_SettingApp.Tests
             return new Form_Main();
         }
 
+        /// <summary>保存先のzip（このテストのデータフォルダー内）を設定し、saveAs()が保存ダイアログを開かないようにする</summary>
+        public static string SaveZipTo(Form_Main main)
+        {
+            string zip = Path.Combine(Settings.Default.AppDataDirectory, "saved.zip");
+            main.setSettingFilePath(zip);
+            return zip;
+        }
+
         public static string ConfFile(string name)
         {
             return Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigWorkingDirectory, name + ".conf");

@@ -45,9 +45,8 @@ namespace Renvivel_SettingApp.Tests
         {
             using (Form_Main main = TestApp.Start())
             {
-                string zip = Path.Combine(Settings.Default.AppDataDirectory, "saved.zip");
                 main.writeNetworkConfig(new NetworkConfig("192.168.1.50", "255.255.255.0", "192.168.1.1"));
-                main.setSettingFilePath(zip);
+                string zip = TestApp.SaveZipTo(main);
                 main.saveAsZip();
                 string[] saved = workingFiles();
 

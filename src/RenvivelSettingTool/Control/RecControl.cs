@@ -274,11 +274,11 @@ namespace NetworkMoniteringnitRenvivel
         /// </summary>
         private bool validateRecSettingInput(ref string message)
         {
+            Regex timeFormat = new Regex("^([01][0-9]|2[0-3]):[0-5][0-9]$");
             setConfigOutDataForView(ref newRecConfig);
             foreach (RecScheduleInfo schedule in newRecConfig.recSchedule)
             {
-                if (!Regex.IsMatch(schedule.startTime, "^([01][0-9]|2[0-3]):[0-5][0-9]$") ||
-                    !Regex.IsMatch(schedule.endTime, "^([01][0-9]|2[0-3]):[0-5][0-9]$"))
+                if (!timeFormat.IsMatch(schedule.startTime) || !timeFormat.IsMatch(schedule.endTime))
                 {
                     message = this.m_main.dsAileConfig.getMessage("AS008E001");
                     return false;
