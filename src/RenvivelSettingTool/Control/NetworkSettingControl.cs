@@ -419,14 +419,14 @@ namespace NetworkMoniteringnitRenvivel
             this.lblIpAddress.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblIpAddress.Location = new System.Drawing.Point(14, 40);
             this.lblIpAddress.Name = "lblIpAddress";
-            this.lblIpAddress.Size = new System.Drawing.Size(140, 25);
+            this.lblIpAddress.Size = new System.Drawing.Size(160, 25);
             this.lblIpAddress.TabIndex = 99;
             this.lblIpAddress.Text = "IPアドレス";
             this.lblIpAddress.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ipAddressInputControl
             // 
-            this.ipAddressInputControl.Location = new System.Drawing.Point(160, 40);
+            this.ipAddressInputControl.Location = new System.Drawing.Point(180, 40);
             this.ipAddressInputControl.Name = "ipAddressInputControl";
             this.ipAddressInputControl.Size = new System.Drawing.Size(400, 25);
             this.ipAddressInputControl.TabIndex = 1;
@@ -437,14 +437,14 @@ namespace NetworkMoniteringnitRenvivel
             this.lblSubnetMask.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblSubnetMask.Location = new System.Drawing.Point(14, 74);
             this.lblSubnetMask.Name = "lblSubnetMask";
-            this.lblSubnetMask.Size = new System.Drawing.Size(140, 25);
+            this.lblSubnetMask.Size = new System.Drawing.Size(160, 25);
             this.lblSubnetMask.TabIndex = 99;
             this.lblSubnetMask.Text = "サブネットマスク";
             this.lblSubnetMask.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // subnetMaskInputControl
             // 
-            this.subnetMaskInputControl.Location = new System.Drawing.Point(160, 74);
+            this.subnetMaskInputControl.Location = new System.Drawing.Point(180, 74);
             this.subnetMaskInputControl.Name = "subnetMaskInputControl";
             this.subnetMaskInputControl.Size = new System.Drawing.Size(400, 25);
             this.subnetMaskInputControl.TabIndex = 2;
@@ -455,14 +455,14 @@ namespace NetworkMoniteringnitRenvivel
             this.lblGateway.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblGateway.Location = new System.Drawing.Point(14, 108);
             this.lblGateway.Name = "lblGateway";
-            this.lblGateway.Size = new System.Drawing.Size(140, 25);
+            this.lblGateway.Size = new System.Drawing.Size(160, 25);
             this.lblGateway.TabIndex = 99;
             this.lblGateway.Text = "デフォルトゲートウェイ";
             this.lblGateway.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // gatewayInputControl
             // 
-            this.gatewayInputControl.Location = new System.Drawing.Point(160, 108);
+            this.gatewayInputControl.Location = new System.Drawing.Point(180, 108);
             this.gatewayInputControl.Name = "gatewayInputControl";
             this.gatewayInputControl.Size = new System.Drawing.Size(400, 25);
             this.gatewayInputControl.TabIndex = 3;
@@ -473,7 +473,7 @@ namespace NetworkMoniteringnitRenvivel
             this.lblHttpPort.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblHttpPort.Location = new System.Drawing.Point(14, 142);
             this.lblHttpPort.Name = "lblHttpPort";
-            this.lblHttpPort.Size = new System.Drawing.Size(140, 25);
+            this.lblHttpPort.Size = new System.Drawing.Size(160, 25);
             this.lblHttpPort.TabIndex = 99;
             this.lblHttpPort.Text = "HTTPポート番号";
             this.lblHttpPort.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -482,7 +482,7 @@ namespace NetworkMoniteringnitRenvivel
             // 
             this.txtHttpPort.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtHttpPort.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txtHttpPort.Location = new System.Drawing.Point(160, 142);
+            this.txtHttpPort.Location = new System.Drawing.Point(180, 142);
             this.txtHttpPort.MaxLength = 5;
             this.txtHttpPort.Name = "txtHttpPort";
             this.txtHttpPort.Size = new System.Drawing.Size(73, 25);
@@ -497,14 +497,14 @@ namespace NetworkMoniteringnitRenvivel
             this.lblDns.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblDns.Location = new System.Drawing.Point(14, 176);
             this.lblDns.Name = "lblDns";
-            this.lblDns.Size = new System.Drawing.Size(140, 25);
+            this.lblDns.Size = new System.Drawing.Size(160, 25);
             this.lblDns.TabIndex = 99;
             this.lblDns.Text = "DNSサーバー";
             this.lblDns.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // dnsInputControl
             // 
-            this.dnsInputControl.Location = new System.Drawing.Point(160, 176);
+            this.dnsInputControl.Location = new System.Drawing.Point(180, 176);
             this.dnsInputControl.Name = "dnsInputControl";
             this.dnsInputControl.Size = new System.Drawing.Size(400, 25);
             this.dnsInputControl.TabIndex = 5;
@@ -515,14 +515,14 @@ namespace NetworkMoniteringnitRenvivel
             this.lblNtp.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblNtp.Location = new System.Drawing.Point(14, 210);
             this.lblNtp.Name = "lblNtp";
-            this.lblNtp.Size = new System.Drawing.Size(140, 25);
+            this.lblNtp.Size = new System.Drawing.Size(160, 25);
             this.lblNtp.TabIndex = 99;
             this.lblNtp.Text = "NTPサーバー";
             this.lblNtp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ntpInputControl
             // 
-            this.ntpInputControl.Location = new System.Drawing.Point(160, 210);
+            this.ntpInputControl.Location = new System.Drawing.Point(180, 210);
             this.ntpInputControl.Name = "ntpInputControl";
             this.ntpInputControl.Size = new System.Drawing.Size(400, 25);
             this.ntpInputControl.TabIndex = 6;
@@ -571,7 +571,7 @@ namespace NetworkMoniteringnitRenvivel
             this.lblManagementPassword.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblManagementPassword.Location = new System.Drawing.Point(14, 40);
             this.lblManagementPassword.Name = "lblManagementPassword";
-            this.lblManagementPassword.Size = new System.Drawing.Size(140, 25);
+            this.lblManagementPassword.Size = new System.Drawing.Size(160, 25);
             this.lblManagementPassword.TabIndex = 99;
             this.lblManagementPassword.Text = "管理パスワード";
             this.lblManagementPassword.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -580,7 +580,7 @@ namespace NetworkMoniteringnitRenvivel
             // 
             this.txtManagementPassword.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtManagementPassword.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txtManagementPassword.Location = new System.Drawing.Point(160, 40);
+            this.txtManagementPassword.Location = new System.Drawing.Point(180, 40);
             this.txtManagementPassword.MaxLength = 5;
             this.txtManagementPassword.Name = "txtManagementPassword";
             this.txtManagementPassword.Size = new System.Drawing.Size(73, 25);
@@ -595,7 +595,7 @@ namespace NetworkMoniteringnitRenvivel
             this.lblCameraTimeAdjust.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblCameraTimeAdjust.Location = new System.Drawing.Point(14, 74);
             this.lblCameraTimeAdjust.Name = "lblCameraTimeAdjust";
-            this.lblCameraTimeAdjust.Size = new System.Drawing.Size(140, 25);
+            this.lblCameraTimeAdjust.Size = new System.Drawing.Size(160, 25);
             this.lblCameraTimeAdjust.TabIndex = 99;
             this.lblCameraTimeAdjust.Text = "カメラ時刻補正";
             this.lblCameraTimeAdjust.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -605,7 +605,7 @@ namespace NetworkMoniteringnitRenvivel
             this.cmbCameraTimeAdjust.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbCameraTimeAdjust.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmbCameraTimeAdjust.FormattingEnabled = true;
-            this.cmbCameraTimeAdjust.Location = new System.Drawing.Point(160, 74);
+            this.cmbCameraTimeAdjust.Location = new System.Drawing.Point(180, 74);
             this.cmbCameraTimeAdjust.Name = "cmbCameraTimeAdjust";
             this.cmbCameraTimeAdjust.Size = new System.Drawing.Size(160, 26);
             this.cmbCameraTimeAdjust.TabIndex = 2;
@@ -616,7 +616,7 @@ namespace NetworkMoniteringnitRenvivel
             this.lblAudio.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblAudio.Location = new System.Drawing.Point(14, 108);
             this.lblAudio.Name = "lblAudio";
-            this.lblAudio.Size = new System.Drawing.Size(140, 25);
+            this.lblAudio.Size = new System.Drawing.Size(160, 25);
             this.lblAudio.TabIndex = 99;
             this.lblAudio.Text = "音声出力先";
             this.lblAudio.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -626,7 +626,7 @@ namespace NetworkMoniteringnitRenvivel
             this.cmbAudio.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbAudio.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmbAudio.FormattingEnabled = true;
-            this.cmbAudio.Location = new System.Drawing.Point(160, 108);
+            this.cmbAudio.Location = new System.Drawing.Point(180, 108);
             this.cmbAudio.Name = "cmbAudio";
             this.cmbAudio.Size = new System.Drawing.Size(160, 26);
             this.cmbAudio.TabIndex = 3;
@@ -637,7 +637,7 @@ namespace NetworkMoniteringnitRenvivel
             this.lblPowerButton.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblPowerButton.Location = new System.Drawing.Point(14, 142);
             this.lblPowerButton.Name = "lblPowerButton";
-            this.lblPowerButton.Size = new System.Drawing.Size(140, 25);
+            this.lblPowerButton.Size = new System.Drawing.Size(160, 25);
             this.lblPowerButton.TabIndex = 99;
             this.lblPowerButton.Text = "電源ボタン";
             this.lblPowerButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -647,7 +647,7 @@ namespace NetworkMoniteringnitRenvivel
             this.cmbPowerButton.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbPowerButton.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmbPowerButton.FormattingEnabled = true;
-            this.cmbPowerButton.Location = new System.Drawing.Point(160, 142);
+            this.cmbPowerButton.Location = new System.Drawing.Point(180, 142);
             this.cmbPowerButton.Name = "cmbPowerButton";
             this.cmbPowerButton.Size = new System.Drawing.Size(160, 26);
             this.cmbPowerButton.TabIndex = 4;

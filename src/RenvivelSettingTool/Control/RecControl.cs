@@ -362,7 +362,7 @@ namespace NetworkMoniteringnitRenvivel
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.Black;
             this.dgvCameraRecList.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvCameraRecList.RowTemplate.Height = 20;
-            this.dgvCameraRecList.Size = new System.Drawing.Size(667, 346);
+            this.dgvCameraRecList.Size = new System.Drawing.Size(667, 306);
             this.dgvCameraRecList.TabIndex = 1;
             // 
             // HeaderNo
@@ -407,7 +407,7 @@ namespace NetworkMoniteringnitRenvivel
             this.lblRecSchedule.AutoSize = true;
             this.lblRecSchedule.BackColor = System.Drawing.SystemColors.Info;
             this.lblRecSchedule.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblRecSchedule.Location = new System.Drawing.Point(6, 374);
+            this.lblRecSchedule.Location = new System.Drawing.Point(6, 334);
             this.lblRecSchedule.Name = "lblRecSchedule";
             this.lblRecSchedule.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.lblRecSchedule.Size = new System.Drawing.Size(104, 18);
@@ -430,7 +430,7 @@ namespace NetworkMoniteringnitRenvivel
             this.HeaderStartTime,
             this.HeaderEndTime});
             this.dgvRecSchedule.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRecSchedule.Location = new System.Drawing.Point(6, 394);
+            this.dgvRecSchedule.Location = new System.Drawing.Point(6, 354);
             this.dgvRecSchedule.Name = "dgvRecSchedule";
             this.dgvRecSchedule.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.dgvRecSchedule.RowHeadersVisible = false;
@@ -477,7 +477,7 @@ namespace NetworkMoniteringnitRenvivel
             // 
             // btnSaveConfigure
             // 
-            this.btnSaveConfigure.Location = new System.Drawing.Point(302, 566);
+            this.btnSaveConfigure.Location = new System.Drawing.Point(302, 526);
             this.btnSaveConfigure.Name = "btnSaveConfigure";
             this.btnSaveConfigure.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.btnSaveConfigure.Size = new System.Drawing.Size(75, 23);
