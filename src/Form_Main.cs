@@ -396,8 +396,6 @@ namespace NetworkMoniteringnitRenvivel
         /// </summary>
         public void saveWellatiaConfigFiles()
         {
-            this.exportInitialDirectory = Path.GetDirectoryName(settingSavePath);
-
             //ワーキングディレクトリ
             string tempDir = Path.Combine(Properties.Settings.Default.AppDataDirectory, Properties.Settings.Default.WellatiaConfigWorkingDirectory);
             //Configファイルのディレクトリ
@@ -426,6 +424,7 @@ namespace NetworkMoniteringnitRenvivel
                 if (saveAs() == System.Windows.Forms.DialogResult.OK)
                 {
                     archiveFile = settingSavePath;
+                    this.exportInitialDirectory = Path.GetDirectoryName(settingSavePath);
                 }
                 else
                 {
@@ -2332,7 +2331,13 @@ namespace NetworkMoniteringnitRenvivel
             Directory.CreateDirectory(tempDir);
             File.Copy(zipFile, confFile);
             //対象のディレクトリの中身をワーキングディレクトリに解凍する
-            ZipFile.ExtractToDirectory(confFile, workDir);
+            try {
+                ZipFile.ExtractToDirectory(confFile, workDir);
+            } catch {
+                //解凍できない場合は途中まで展開したファイルを消し、取り込めなかったエラーにする
+                Directory.Delete(tempDir, true);
+                Directory.CreateDirectory(tempDir);
+            }
 
             //解凍されたフォルダのうち、対象機種のフォルダを特定する
             string targetDir = "";

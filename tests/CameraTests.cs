@@ -128,6 +128,12 @@ namespace Renvivel_SettingApp.Tests
                 choose(combo(details, "cmbResolution"), "1280x720");
                 choose(combo(details, "cmbFramerate"), "15fps");
                 fill(details, "玄関", "192.168.0.10");
+                // 一部を選んでCtrl+Vで貼り付けると、選んだ文字を置き換える
+                TextBox user = TestApp.Field<TextBox>(details, "txtCameraUserName");
+                Clipboard.SetText("DMI");
+                user.Select(1, 3);
+                TestApp.Call(details, "txtCameraUserName_KeyDown", user, new KeyEventArgs(Keys.Control | Keys.V));
+                Assert.Equal("aDMIn", user.Text);
                 Assert.Equal("Form_Complete:カメラ設定:カメラ設定を保存しました。", save(details));
 
                 Assert.True(File.Exists(main.getSettingFilePath()));
@@ -173,6 +179,15 @@ namespace Renvivel_SettingApp.Tests
                 Assert.Equal("Form_Complete:カメラ設定:カメラ設定を保存しました。", save(details));
                 Assert.Equal(new[] { "勝手口", mac }, new[] { cameras(main)[0].Name, cameras(main)[0].Mac });
 
+                // 削除の保存ダイアログを取り消すと、カメラは一覧に残り、次の削除も同じ行を消す
+                string zip = main.getSettingFilePath();
+                main.setSettingFilePath("");
+                using (new DialogAnswerer())
+                {
+                    clickGrid(main, "Delete", 0);
+                }
+                Assert.Equal(2, cameras(main).Count);
+                main.setSettingFilePath(zip);
                 using (DialogAnswerer answerer = new DialogAnswerer())
                 {
                     clickGrid(main, "Delete", 0);

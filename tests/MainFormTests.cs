@@ -89,7 +89,7 @@ namespace Renvivel_SettingApp.Tests
         }
 
         [Fact]
-        public void OpensASavedZipAndRefusesOneWithoutTheModelFolder()
+        public void OpensASavedZipAndRefusesOneWithoutTheModelFolderOrNotAZip()
         {
             using (Form_Main main = TestApp.Start())
             {
@@ -107,12 +107,17 @@ namespace Renvivel_SettingApp.Tests
                 Assert.Contains("AUTH_USER_NAME:operator", File.ReadAllText(TestApp.ConfFile("WebAccessUserConfig")));
                 Assert.Equal(saved, main.getSettingFilePath());
 
-                using (DialogAnswerer answers = new DialogAnswerer())
+                string notZip = Path.Combine(Settings.Default.AppDataDirectory, "not.zip");
+                File.WriteAllText(notZip, "not a zip");
+                foreach (string bad in new[] { MakeZip("other/config/WebAccessUserConfig.conf", "x"), notZip })
                 {
-                    main.importSettingFile(MakeZip("other/config/WebAccessUserConfig.conf", "x"));
-                    Assert.Equal("Form_Error:" + main.dsAileConfig.getMessageTitle("AS001ERR001") + ":" + main.dsAileConfig.getMessage("AS001E001"), answers.Last);
+                    using (DialogAnswerer answers = new DialogAnswerer())
+                    {
+                        main.importSettingFile(bad);
+                        Assert.Equal("Form_Error:" + main.dsAileConfig.getMessageTitle("AS001ERR001") + ":" + main.dsAileConfig.getMessage("AS001E001"), answers.Last);
+                    }
+                    Assert.Equal(defaults, WorkingFiles());
                 }
-                Assert.Equal(defaults, WorkingFiles());
             }
         }
 

@@ -57,6 +57,16 @@ namespace Renvivel_SettingApp.Tests
                 Assert.Equal("しない", TestApp.Field<ComboBox>(screen, "cmbCameraTimeAdjust").Text);
                 Assert.False(screen.isAlterConfigContents(screen));
                 File.Delete(zip);
+
+                // 2桁の欄に入って（全選択）打ち直すと、1桁目でフォーカスが次の欄へ移らない
+                IPInputControl ip = TestApp.Field<IPInputControl>(screen, "ipAddressInputControl");
+                TextBox octet = TestApp.Field<TextBox>(ip, "IPTxtBox1");
+                octet.Text = "10";
+                main.Show();
+                octet.Focus();
+                TestApp.Call(ip, "IPTxtBox1_Enter", octet, EventArgs.Empty);
+                TestApp.Call(ip, "IPTxtBox1_KeyPress", octet, new KeyPressEventArgs('1'));
+                Assert.Same(octet, ip.ActiveControl);
             }
         }
 

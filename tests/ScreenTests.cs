@@ -74,6 +74,17 @@ namespace Renvivel_SettingApp.Tests
                 TestApp.Field<ComboBox>(screen, "cmbHttAlarmRecieve").SelectedIndex = 1;
                 Assert.Contains(main.dsAileConfig.getMessage("AS009I001"), Save(screen));
                 Assert.Contains("HTTP_ALARM_RECIEVE:1\nHTTP_ALARM_SHOW_TIME:30\n", ZipEntry(zip, "HttpAlarmConfig"));
+
+                // 保存先が使用中なら別のファイルを選ばせ、そのフォルダーを次の保存ダイアログの初期フォルダーにする
+                string other = Path.Combine(Directory.CreateDirectory(Path.Combine(Settings.Default.AppDataDirectory, "other")).FullName, "alarm.zip");
+                using (new FileStream(zip, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                using (DialogAnswerer answers = new DialogAnswerer { SaveAs = other })
+                {
+                    main.saveAsZip();
+                    Assert.Contains(main.dsAileConfig.getMessage("AS001E006"), answers.Last);
+                }
+                Assert.True(File.Exists(other));
+                Assert.Equal(Path.GetDirectoryName(other), TestApp.Field<string>(main, "exportInitialDirectory"));
             }
         }
 

@@ -92,6 +92,8 @@ namespace Renvivel_SettingApp.Tests
     public sealed class DialogAnswerer : IDisposable
     {
         public readonly List<string> Seen = new List<string>();
+        /// <summary>Monoの保存ダイアログ（管理されたForm）で選ぶファイル。nullならキャンセルする</summary>
+        public string SaveAs;
         private readonly Timer timer = new Timer { Interval = 50 };
         private readonly Func<Form, DialogResult> answer;
 
@@ -111,6 +113,19 @@ namespace Renvivel_SettingApp.Tests
                     {
                         Seen.Add(form.GetType().Name + ":" + form.Text + ":" + form.Controls["lblMessage"].Text);
                         form.DialogResult = this.answer(form);
+                    }
+                    else if (form.GetType().Name == "DialogForm" && form.Visible && form.DialogResult == DialogResult.None)
+                    {
+                        FileDialog dialog = TestApp.Field<FileDialog>(form, "owner");
+                        if (SaveAs == null)
+                        {
+                            form.DialogResult = DialogResult.Cancel;
+                        }
+                        else
+                        {
+                            TestApp.Field<ComboBox>(dialog, "fileNameComboBox").Text = SaveAs;
+                            TestApp.Field<Button>(dialog, "openSaveButton").PerformClick();
+                        }
                     }
                 }
             };

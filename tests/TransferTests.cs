@@ -67,18 +67,8 @@ namespace Renvivel_SettingApp.Tests
                 SaveFileDialog saveDialog = TestApp.Field<SaveFileDialog>(download, "wellatiaSettingSaveFileDialog");
                 // 保存ダイアログの初期フォルダー（ダウンロード）。ない場合MonoのFileDialogは前回のフォルダーを開こうとする
                 Directory.CreateDirectory(saveDialog.InitialDirectory);
-                using (Timer saveAnswerer = new Timer { Interval = 50, Enabled = true })
-                using (DialogAnswerer answerer = new DialogAnswerer())
+                using (DialogAnswerer answerer = new DialogAnswerer { SaveAs = downloaded })
                 {
-                    // Monoの保存ダイアログ（管理されたForm）にファイル名を入れて保存ボタンを押す
-                    saveAnswerer.Tick += (sender, e) =>
-                    {
-                        if (TestApp.Field<Form>(saveDialog, "form").Visible)
-                        {
-                            TestApp.Field<ComboBox>(saveDialog, "fileNameComboBox").Text = downloaded;
-                            TestApp.Field<Button>(saveDialog, "openSaveButton").PerformClick();
-                        }
-                    };
                     TestApp.Click(download, "btnSettingDownload_Click");
                     Assert.Equal(new[] { "Form_Confirmation", "Form_Complete" }, answerer.Seen.Select(s => s.Split(':')[0]));
                 }

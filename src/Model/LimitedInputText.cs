@@ -40,7 +40,7 @@ namespace NetworkMoniteringnitRenvivel
                             }
                             else
                             {
-                                bufString = sender.Text.Substring(0, movePos) + Clipboard.GetText() + sender.Text.Substring(movePos);
+                                bufString = sender.Text.Substring(0, movePos) + Clipboard.GetText() + sender.Text.Substring(movePos + sender.SelectionLength);
                                 movePos = sender.SelectionStart + Clipboard.GetText().Length;
                             }
                             if (bufString.Length > maxSize)

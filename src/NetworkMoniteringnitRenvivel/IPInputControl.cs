@@ -98,7 +98,7 @@ namespace NetworkMoniteringnitRenvivel
 		private void KeyPress_NumericOnlyInput(object sender, KeyPressEventArgs e)
 		{
 			TextBox t = (TextBox)sender;
-			if ((e.KeyChar == '.') || (t.Text.Length == 2))
+			if ((e.KeyChar == '.') || (t.Text.Length - t.SelectionLength == 2))
 			{
 				if (e.KeyChar != '\b')	//BackSpaceはここでは弾かない
 				{

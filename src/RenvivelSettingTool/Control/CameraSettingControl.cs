@@ -453,6 +453,12 @@ namespace NetworkMoniteringnitRenvivel
                     complete.ShowDialog();
                     complete.Dispose();
                 }
+                else
+                {
+                    //保存しなかった場合は削除前のカメラリストに戻す
+                    this.UpdateCameraListFromConfig();
+                    this.UpdateGridViewCameraDataFromList();
+                }
             }
            
         }
