@@ -116,13 +116,13 @@ namespace Renvivel_SettingApp.Tests
                     }
                     else if (form.GetType().Name == "DialogForm" && form.Visible && form.DialogResult == DialogResult.None)
                     {
-                        FileDialog dialog = TestApp.Field<FileDialog>(form, "owner");
                         if (SaveAs == null)
                         {
                             form.DialogResult = DialogResult.Cancel;
                         }
                         else
                         {
+                            FileDialog dialog = TestApp.Field<FileDialog>(form, "owner");
                             TestApp.Field<ComboBox>(dialog, "fileNameComboBox").Text = SaveAs;
                             TestApp.Field<Button>(dialog, "openSaveButton").PerformClick();
                         }
