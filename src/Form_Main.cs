@@ -329,7 +329,6 @@ namespace NetworkMoniteringnitRenvivel
         {
             System.Windows.Forms.DialogResult result = System.Windows.Forms.DialogResult.OK;
             SaveFileDialog sfd = new SaveFileDialog();
-            _ = Properties.Settings.Default.AppDataDirectory;
 
             sfd.Filter = @"zipファイル(*.zip)|*.zip|すべてのファイル(*.*)|*.*";
             sfd.RestoreDirectory = true;
@@ -818,176 +817,176 @@ namespace NetworkMoniteringnitRenvivel
                     } else if (str.Length != 0) {
                         //:区切り
                         string title = str.Substring(0, str.IndexOf(":")).Trim();
-                        string cameraResistanceInfo = str.Substring(str.IndexOf(":") + 1).Trim();
+                        string cameraRegistrationInfo = str.Substring(str.IndexOf(":") + 1).Trim();
                         if (title.Equals("Name")) {
-                            tmpConfigInfo.Name = cameraResistanceInfo;
+                            tmpConfigInfo.Name = cameraRegistrationInfo;
                         }
                         if (title.Equals("ModelName")) {
-                            tmpConfigInfo.ModelName = cameraResistanceInfo;
+                            tmpConfigInfo.ModelName = cameraRegistrationInfo;
                         }
                         if (title.Equals("Mac")) {
-                            tmpConfigInfo.Mac = cameraResistanceInfo;
+                            tmpConfigInfo.Mac = cameraRegistrationInfo;
                         }
                         if (title.Equals("Maker")) {
-                            if (cameraResistanceInfo.Equals("-1")) {
+                            if (cameraRegistrationInfo.Equals("-1")) {
                                 readCameraSettingFlg = false;
                             } else {
-                                tmpConfigInfo.Maker = cameraResistanceInfo;
+                                tmpConfigInfo.Maker = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("IPtype")) {
-                            tmpConfigInfo.IPtype = cameraResistanceInfo;
+                            tmpConfigInfo.IPtype = cameraRegistrationInfo;
                         }
                         if (title.Equals("Host")) {
-                            tmpConfigInfo.Host = cameraResistanceInfo;
+                            tmpConfigInfo.Host = cameraRegistrationInfo;
                         }
                         if (title.Equals("Port")) {
-                            tmpConfigInfo.Port = cameraResistanceInfo;
+                            tmpConfigInfo.Port = cameraRegistrationInfo;
                         }
                         if (title.Equals("Subnet")) {
-                            tmpConfigInfo.Subnet = cameraResistanceInfo;
+                            tmpConfigInfo.Subnet = cameraRegistrationInfo;
                         }
                         if (title.Equals("Gateway")) {
-                            tmpConfigInfo.Gateway = cameraResistanceInfo;
+                            tmpConfigInfo.Gateway = cameraRegistrationInfo;
                         }
                         if (title.Equals("DNS1")) {
-                            tmpConfigInfo.DNS1 = cameraResistanceInfo;
+                            tmpConfigInfo.DNS1 = cameraRegistrationInfo;
                         }
                         if (title.Equals("DNS2")) {
-                            tmpConfigInfo.DNS2 = cameraResistanceInfo;
+                            tmpConfigInfo.DNS2 = cameraRegistrationInfo;
                         }
                         if (title.Equals("AdminName")) {
-                            tmpConfigInfo.AdminName = cameraResistanceInfo;
+                            tmpConfigInfo.AdminName = cameraRegistrationInfo;
                         }
                         if (title.Equals("AdminPass")) {
-                            tmpConfigInfo.AdminPass = cameraResistanceInfo;
+                            tmpConfigInfo.AdminPass = cameraRegistrationInfo;
                         }
                         if (title.Equals("Powerfrq")) {
-                            tmpConfigInfo.Powerfrq = cameraResistanceInfo;
+                            tmpConfigInfo.Powerfrq = cameraRegistrationInfo;
                         }
                         if (title.Equals("Overlay")) {
-                            tmpConfigInfo.Overlay = cameraResistanceInfo;
+                            tmpConfigInfo.Overlay = cameraRegistrationInfo;
                         }
                         if (title.Equals("Rotation")) {
-                            tmpConfigInfo.Rotation = cameraResistanceInfo;
+                            tmpConfigInfo.Rotation = cameraRegistrationInfo;
                         }
                         if (title.Equals("EasyError")) {
-                            tmpConfigInfo.EasyError = cameraResistanceInfo;
+                            tmpConfigInfo.EasyError = cameraRegistrationInfo;
                         }
                         if (title.Equals("Ch")) {
-                            tmpConfigInfo.Ch = cameraResistanceInfo;
+                            tmpConfigInfo.Ch = cameraRegistrationInfo;
                         }
                         if (title.Equals("StreamNo")) {
-                            tmpConfigInfo.StreamNo = cameraResistanceInfo;
+                            tmpConfigInfo.StreamNo = cameraRegistrationInfo;
                         }
                         if (title.Equals("Mode")) {
-                            tmpConfigInfo.Mode = cameraResistanceInfo;
+                            tmpConfigInfo.Mode = cameraRegistrationInfo;
                         }
                         if (title.Equals("H264Mode")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.H264Mode = "0";
                             } else {
-                                tmpConfigInfo.H264Mode = cameraResistanceInfo;
+                                tmpConfigInfo.H264Mode = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("Resolution")) {
-                            tmpConfigInfo.Resolution = cameraResistanceInfo;
+                            tmpConfigInfo.Resolution = cameraRegistrationInfo;
                         }
                         if (title.Equals("Quality")) {
-                            tmpConfigInfo.Quality = cameraResistanceInfo;
+                            tmpConfigInfo.Quality = cameraRegistrationInfo;
                         }
                         if (title.Equals("fps")) {
-                            tmpConfigInfo.fps = cameraResistanceInfo;
+                            tmpConfigInfo.fps = cameraRegistrationInfo;
                         }
                         if (title.Equals("RxType")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.RxType = "0";
                             } else {
-                                tmpConfigInfo.RxType = cameraResistanceInfo;
+                                tmpConfigInfo.RxType = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("MCIPtype")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.MCIPtype = "0";
                             } else {
-                                tmpConfigInfo.MCIPtype = cameraResistanceInfo;
+                                tmpConfigInfo.MCIPtype = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("MCAddress")) {
-                            tmpConfigInfo.MCAddress = cameraResistanceInfo;
+                            tmpConfigInfo.MCAddress = cameraRegistrationInfo;
                         }
                         if (title.Equals("MCDataPort")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.MCDataPort = "0";
                             } else {
-                                tmpConfigInfo.MCDataPort = cameraResistanceInfo;
+                                tmpConfigInfo.MCDataPort = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("MCReportPort")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.MCReportPort = "0";
                             } else {
-                                tmpConfigInfo.MCReportPort = cameraResistanceInfo;
+                                tmpConfigInfo.MCReportPort = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("Onvif")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.Onvif = "0";
                             } else {
-                                tmpConfigInfo.Onvif = cameraResistanceInfo;
+                                tmpConfigInfo.Onvif = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("Profile")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.OnvifProfile = "";
                             } else {
-                                tmpConfigInfo.OnvifProfile = cameraResistanceInfo;
+                                tmpConfigInfo.OnvifProfile = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("OnvifStreamType")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.OnvifStreamType = "";
                             } else {
-                                tmpConfigInfo.OnvifStreamType = cameraResistanceInfo;
+                                tmpConfigInfo.OnvifStreamType = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("OnvifFps")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.OnvifFps = "";
                             } else {
-                                tmpConfigInfo.OnvifFps = cameraResistanceInfo;
+                                tmpConfigInfo.OnvifFps = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("OnvifWidth")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.OnvifWidth = "";
                             } else {
-                                tmpConfigInfo.OnvifWidth = cameraResistanceInfo;
+                                tmpConfigInfo.OnvifWidth = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("OnvifHeight")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.OnvifHeight = "";
                             } else {
-                                tmpConfigInfo.OnvifHeight = cameraResistanceInfo;
+                                tmpConfigInfo.OnvifHeight = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("Unit")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.Unit = "0";
-                            } else if (Int32.Parse(cameraResistanceInfo) < 0) {
+                            } else if (Int32.Parse(cameraRegistrationInfo) < 0) {
                                 tmpConfigInfo.Unit = "0";
                             } else {
-                                tmpConfigInfo.Unit = cameraResistanceInfo;
+                                tmpConfigInfo.Unit = cameraRegistrationInfo;
                             }
                         }
                         if (title.Equals("UnitChannel")) {
-                            if (cameraResistanceInfo.Equals("")) {
+                            if (cameraRegistrationInfo.Equals("")) {
                                 tmpConfigInfo.UnitChannel = "0";
-                            } else if (Int32.Parse(cameraResistanceInfo) < 0) {
+                            } else if (Int32.Parse(cameraRegistrationInfo) < 0) {
                                 tmpConfigInfo.UnitChannel = "0";
                             } else {
-                                tmpConfigInfo.UnitChannel = cameraResistanceInfo;
+                                tmpConfigInfo.UnitChannel = cameraRegistrationInfo;
                             }
                         }
                     }
@@ -1393,8 +1392,8 @@ namespace NetworkMoniteringnitRenvivel
             int settingID = 1;
             using (StreamReader sr = new StreamReader(confFile, encodingType)) {
                 string str = "";
-                List<string> hoge = new List<string>();
-                List<string> hogeSche = new List<string>();
+                List<string> recValues = new List<string>();
+                List<string> scheduleValues = new List<string>();
 
                 //ファイルの最後まで行ったら終わり
                 while (!sr.EndOfStream) {
@@ -1405,18 +1404,18 @@ namespace NetworkMoniteringnitRenvivel
                     //録画設定行だったら
                     if (str.Contains("CAMERANAME") || str.Contains("RECTYPE") || str.Contains("SKIPFRAME")) {
                         //:区切りで分ける
-                        hoge.Add(str.Substring(str.IndexOf(":") + 1).Trim());
+                        recValues.Add(str.Substring(str.IndexOf(":") + 1).Trim());
 
                         //3つ受信したらカメラ録画情報に保存する
-                        if (hoge.Count == 3) {
+                        if (recValues.Count == 3) {
                             //カメラ情報があればカメラ情報も設定する
                             if (settingID - 1 < cameraConfig.Count) {
                                 recConfig.cameraRecInfo.Add(
                                     new CameraRecInfo(
                                         settingID.ToString(),
-                                        hoge[0],    //カメラ名
-                                        hoge[1],    //録画設定
-                                        hoge[2],    //間引き値
+                                        recValues[0],    //カメラ名
+                                        recValues[1],    //録画設定
+                                        recValues[2],    //間引き値
                                         cameraConfig[settingID - 1]
                                     )
                                 );
@@ -1424,27 +1423,27 @@ namespace NetworkMoniteringnitRenvivel
                                 recConfig.cameraRecInfo.Add(
                                     new CameraRecInfo(
                                         settingID.ToString(),
-                                        hoge[0],    //カメラ名
-                                        hoge[1],    //録画設定
-                                        hoge[2]     //間引き値
+                                        recValues[0],    //カメラ名
+                                        recValues[1],    //録画設定
+                                        recValues[2]     //間引き値
                                     )
                                 );
                             }
 
                             //値初期化
-                            hoge = new List<string>();
+                            recValues = new List<string>();
                             settingID++;
                         }
                     } else if (str.Contains("DAYOFTHEWEEK") || str.Contains("RECSTARTTIME") || str.Contains("RECENDTIME")) {
                         //:区切りで分ける
-                        hogeSche.Add(str.Substring(str.IndexOf(":") + 1).Trim());
+                        scheduleValues.Add(str.Substring(str.IndexOf(":") + 1).Trim());
 
                         //3つ受信したら録画スケジュールに保存する
-                        if (hogeSche.Count == 3) {
-                            recConfig.recSchedule.Add(new RecScheduleInfo(hogeSche[0], hogeSche[1], hogeSche[2]));
+                        if (scheduleValues.Count == 3) {
+                            recConfig.recSchedule.Add(new RecScheduleInfo(scheduleValues[0], scheduleValues[1], scheduleValues[2]));
 
                             //値初期化
-                            hogeSche = new List<string>();
+                            scheduleValues = new List<string>();
                         }
                     }
                 }
@@ -1854,8 +1853,8 @@ namespace NetworkMoniteringnitRenvivel
                 }
                 newRecConfig.cameraRecInfo.Add(newRecSettingCamera);
             }
-            //16個まで残りを埋める
-            for (int blankCameraNum = newRecConfig.cameraRecInfo.Count; blankCameraNum < 16; blankCameraNum++) {
+            //RecCameraMaxNumber個まで残りを埋める
+            for (int blankCameraNum = newRecConfig.cameraRecInfo.Count; blankCameraNum < Properties.Settings.Default.RecCameraMaxNumber; blankCameraNum++) {
                 newRecConfig.cameraRecInfo.Add(new CameraRecInfo(Properties.Settings.Default.DefaultRecCameraName,
                                                     Properties.Settings.Default.RecTypeNone,
                                                     Properties.Settings.Default.DefaultSkipFrame));
@@ -2376,14 +2375,14 @@ namespace NetworkMoniteringnitRenvivel
                     }
 
                     foreach (string file in Directory.GetFiles(confDir)) {
-                        string fileName2 = Path.Combine(tempConfDir, Path.GetFileName(file));
+                        string destFilePath = Path.Combine(tempConfDir, Path.GetFileName(file));
 
                         //ファイルがすでに展開済みの場合は当該ファイルを削除してから再度展開を行なう
-                        if (File.Exists(fileName2)) {
-                            File.Delete(fileName2);
+                        if (File.Exists(destFilePath)) {
+                            File.Delete(destFilePath);
                         }
 
-                        File.Move(file, fileName2);
+                        File.Move(file, destFilePath);
                     }
                     isTransition = true;
                     this.setSettingFilePath(zipFile);
@@ -2848,8 +2847,7 @@ namespace NetworkMoniteringnitRenvivel
                 //webExceptionかつレスポンスコードが取得できた場合は、resposeの値
                 //webExceptionかつレスポンスコードが取得できない場合は、ウェブステータスの値
                 //それ以外の場合は、固定値
-                var type1 = typeof(WebException);
-                if (ex.GetType().Equals(type1)) {
+                if (ex.GetType().Equals(typeof(WebException))) {
                     var errRes = ((WebException)ex).Response as HttpWebResponse;
                     if (errRes != null) {
                         statusCode = errRes.StatusCode;
