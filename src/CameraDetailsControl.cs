@@ -220,14 +220,14 @@ namespace NetworkMoniteringnitRenvivel
 
                     #region "配信フォーマットの生成"
                     int config_Count = 0;       // 配信フォーマットの項目数
-                    int caemeraEachSelectedDefault = 0;     // カメラごとで独自に定義されている初期表示部分
+                    int cameraEachSelectedDefault = 0;     // カメラごとで独自に定義されている初期表示部分
                     for (int i = 0; i < 4; i++)
                     {
                         initialDisp = "StreamDeliveryFormat";
                         default_Item = string.Format("{0}{1}", initialDisp, i.ToString());
                         
                         cmbItemAdd(cmbDeliveryFormat, initialDisp, default_Item, i, CameraParamConstant.FormatList, cameraSettings,
-                            deliveryFormatRows, ref config_Count, ref caemeraEachSelectedDefault);
+                            deliveryFormatRows, ref config_Count, ref cameraEachSelectedDefault);
 
                     }
                     #endregion
@@ -236,18 +236,18 @@ namespace NetworkMoniteringnitRenvivel
                     initialDisp = "Resolution";
                     default_Item = string.Format("{0}", initialDisp);
                     config_Count = 0;
-                    caemeraEachSelectedDefault = 0;
+                    cameraEachSelectedDefault = 0;
                     cmbItemAdd(cmbResolution, initialDisp, default_Item, 0, CameraParamConstant.ResolutionList, cameraSettings, 
-                        resolutionRows, ref config_Count, ref caemeraEachSelectedDefault);
+                        resolutionRows, ref config_Count, ref cameraEachSelectedDefault);
                     #endregion
 
                     #region "フレームレートの生成"
                     initialDisp = "FrameRate";
                     default_Item = string.Format("{0}", initialDisp);
                     config_Count = 0;
-                    caemeraEachSelectedDefault = 0;
+                    cameraEachSelectedDefault = 0;
                     cmbItemAdd(cmbFramerate,initialDisp, default_Item, 0, CameraParamConstant.FramerateList, cameraSettings,
-                        frameRateRows, ref config_Count, ref caemeraEachSelectedDefault);
+                        frameRateRows, ref config_Count, ref cameraEachSelectedDefault);
 
                     #endregion
 
@@ -257,9 +257,9 @@ namespace NetworkMoniteringnitRenvivel
                         initialDisp = "Channel";
                         default_Item = string.Format("{0}", initialDisp);
                         config_Count = 0;
-                        caemeraEachSelectedDefault = 0;
+                        cameraEachSelectedDefault = 0;
                         cmbItemAdd(cmbChannel, initialDisp, default_Item, 0, CameraParamConstant.ChannelList, cameraSettings,
-                            channelRows, ref config_Count, ref caemeraEachSelectedDefault);
+                            channelRows, ref config_Count, ref cameraEachSelectedDefault);
 
                         // チャンネル自動選択
                         cmbChannel.SelectedIndex = channelAutoSelect();
@@ -277,9 +277,9 @@ namespace NetworkMoniteringnitRenvivel
                         initialDisp = "Rotation";
                         default_Item = string.Format("{0}", initialDisp);
                         config_Count = 0;
-                        caemeraEachSelectedDefault = 0;
+                        cameraEachSelectedDefault = 0;
                         cmbItemAdd(cmbRotation, initialDisp, default_Item, 0, CameraParamConstant.RotationList, cameraSettings,
-                            rotationRows, ref config_Count, ref caemeraEachSelectedDefault);
+                            rotationRows, ref config_Count, ref cameraEachSelectedDefault);
                     }
                     else
                     {
@@ -294,9 +294,9 @@ namespace NetworkMoniteringnitRenvivel
                         initialDisp = "Overlay";
                         default_Item = string.Format("{0}", initialDisp);
                         config_Count = 0;
-                        caemeraEachSelectedDefault = 0;
+                        cameraEachSelectedDefault = 0;
                         cmbItemAdd(cmbOverlay, initialDisp, default_Item, 0, CameraParamConstant.OverlayList, cameraSettings,
-                            overlayRows, ref config_Count, ref caemeraEachSelectedDefault);
+                            overlayRows, ref config_Count, ref cameraEachSelectedDefault);
                     }
                     else
                     {
@@ -650,7 +650,7 @@ namespace NetworkMoniteringnitRenvivel
         /// <summary>
         /// 対象のカメラIDと現在のカメラの設定状態から、コピー候補のカメラを作り直す
         /// </summary>
-        public bool UpadateCameraSettingView(ref List<CameraInfo> cameraInfoList, int index)
+        public bool UpdateCameraSettingView(ref List<CameraInfo> cameraInfoList, int index)
         {
             /* **********************************************
              * カメラIDより、現在の設定情報リストからListの対応する順序番を取得
@@ -846,7 +846,7 @@ namespace NetworkMoniteringnitRenvivel
         /// <returns>false:入力中であり、設定中断 true:正常に処理完了</returns>
         private bool setControlDataFromConfig(CameraInfo cameraInfo, bool isCopy)
         {
-            bool checkOnvif = false;
+            bool isModelNameSet = false;
             string checkProductsName = String.Empty;
 
             /* ****************************************
@@ -925,11 +925,10 @@ namespace NetworkMoniteringnitRenvivel
                     cmbCameraMaker.SelectedIndex = selectedIndex;
                 }
 
-                List<string> isLinkPanasonicGoodBath = new List<string>();
-                isLinkPanasonicGoodBath = m_main.dsAileConfig.getMakerNames(int.Parse(cameraInfo.Maker));
+                List<string> makerNames = m_main.dsAileConfig.getMakerNames(int.Parse(cameraInfo.Maker));
 
                 //カメラメーカーごとの詳細設定情報が登録されているか確認
-                if (m_main.dsAileConfig.existEachCameraSetting(isLinkPanasonicGoodBath, checkProductsName) == false)
+                if (m_main.dsAileConfig.existEachCameraSetting(makerNames, checkProductsName) == false)
                 {
                     //該当するメーカー独自の設定情報がない場合はエラー表示
                     string Title = m_main.dsAileConfig.getMessageTitle("AS001ERR005");
@@ -948,7 +947,7 @@ namespace NetworkMoniteringnitRenvivel
                 //項目行の表示も更新
                 this.cmbModelName.SelectedIndex = modelIndex;
 
-                checkOnvif = true;
+                isModelNameSet = true;
             }
 
             /* *****************************************
@@ -1133,8 +1132,8 @@ namespace NetworkMoniteringnitRenvivel
 
                 for (int i = 0; i < cmbResolution.Items.Count; i++)
                 {
-                    DictionaryEntry frameRate = (DictionaryEntry)cmbResolution.Items[i];
-                    if (cameraInfo.Resolution.Equals(frameRate.Value.ToString()))
+                    DictionaryEntry resolution = (DictionaryEntry)cmbResolution.Items[i];
+                    if (cameraInfo.Resolution.Equals(resolution.Value.ToString()))
                     {
                         checkValue = i;
                         break;
@@ -1224,8 +1223,8 @@ namespace NetworkMoniteringnitRenvivel
                 int checkValue = -1;
                 for (int i = 0; i < cmbUnit.Items.Count; i++)
                 {
-                    DictionaryEntry rotation = (DictionaryEntry)this.cmbUnit.Items[i];
-                    if (cameraInfo.Unit.Equals(rotation.Value.ToString()))
+                    DictionaryEntry unit = (DictionaryEntry)this.cmbUnit.Items[i];
+                    if (cameraInfo.Unit.Equals(unit.Value.ToString()))
                     {
                         checkValue = i;
                         break;
@@ -1241,8 +1240,8 @@ namespace NetworkMoniteringnitRenvivel
                 int checkValue = -1;
                 for (int i = 0; i < cmbUnitChannel.Items.Count; i++)
                 {
-                    DictionaryEntry overlay = (DictionaryEntry)cmbUnitChannel.Items[i];
-                    if (cameraInfo.UnitChannel.Equals(overlay.Value.ToString()))
+                    DictionaryEntry unitChannel = (DictionaryEntry)cmbUnitChannel.Items[i];
+                    if (cameraInfo.UnitChannel.Equals(unitChannel.Value.ToString()))
                     {
                         checkValue = i;
                         break;
@@ -1252,7 +1251,7 @@ namespace NetworkMoniteringnitRenvivel
             }
 
             // 機種名が設定された場合に限り、編集可能にする
-            if (checkOnvif)
+            if (isModelNameSet)
             {
                 setEditControlEnabled(true);
                 if (cameraInfo.Maker == Settings.Default.cameraMakerMeLook3)
@@ -2096,7 +2095,7 @@ namespace NetworkMoniteringnitRenvivel
         /// </summary>
         private bool isEqualsExclusiveMembers(Type t, System.Object baseInfo, System.Object alterInfo, List<string> excludeMembers)
         {
-            bool ischanged = true;
+            bool isEqual = true;
             FieldInfo[] fieldInfos = t.GetFields();
             foreach (FieldInfo field in fieldInfos)
             {
@@ -2106,13 +2105,13 @@ namespace NetworkMoniteringnitRenvivel
                     if (!baseInfo.GetType().GetField(targetField).GetValue(baseInfo).Equals(
                         alterInfo.GetType().GetField(targetField).GetValue(alterInfo)))
                     {
-                        ischanged = false;
+                        isEqual = false;
                         break;
                     }
                 }
             }
 
-            return ischanged;
+            return isEqual;
         }
 
         /// <summary>
@@ -2155,8 +2154,8 @@ namespace NetworkMoniteringnitRenvivel
             {
                 DictionaryEntry cmbMakerEntry = (DictionaryEntry)cmbCameraMaker.SelectedItem;
 
-                if (cmbMakerEntry.Value.ToString().Equals(Settings.Default.cameraMakerMeLook3.ToString()) ||
-                     cmbMakerEntry.Value.ToString().Equals(Settings.Default.cameraMakerNeca6.ToString()))
+                if (cmbMakerEntry.Value.ToString().Equals(Settings.Default.cameraMakerMeLook3) ||
+                     cmbMakerEntry.Value.ToString().Equals(Settings.Default.cameraMakerNeca6))
                 {
                     if (!this.txtCameraUserName.Text.Equals("") || !this.txtCameraPassword.Text.Equals(""))
                     {

@@ -313,7 +313,7 @@ namespace NetworkMoniteringnitRenvivel
                             "", "", "", "", Properties.Settings.Default.OnvifModelNameDummy, "0", "0"));
                     }
 
-                    if (cdCtrl.UpadateCameraSettingView(ref this.listCameraInfo, e.RowIndex))
+                    if (cdCtrl.UpdateCameraSettingView(ref this.listCameraInfo, e.RowIndex))
                     {
                         m_main.changeProgressText("カメラ設定＞詳細設定＞カメラ"
                             + "番号" + (e.RowIndex + 1).ToString()); 
@@ -408,7 +408,7 @@ namespace NetworkMoniteringnitRenvivel
             }
 
             dgv.Refresh();
-            this.caclCurrentMaxPage();
+            this.calcCurrentMaxPage();
             this.isEnablePagingButton();
         }
         // データグリッドビューのカメラリストから、行削除する
@@ -446,10 +446,10 @@ namespace NetworkMoniteringnitRenvivel
                     //カメラのリストを表示
                     this.UpdateGridViewCameraDataFromList();
                     
-                    string title = base.m_main.dsAileConfig.getMessage("AS003I003");
+                    string message = base.m_main.dsAileConfig.getMessage("AS003I003");
                     
                     
-                    Form_Complete complete = new Form_Complete(NetworkMoniteringnitRenvivel.Properties.Resources.CAMERASETTING, title);
+                    Form_Complete complete = new Form_Complete(NetworkMoniteringnitRenvivel.Properties.Resources.CAMERASETTING, message);
                     complete.ShowDialog();
                     complete.Dispose();
                 }
@@ -646,7 +646,7 @@ namespace NetworkMoniteringnitRenvivel
         }
 
 
-        private void caclCurrentMaxPage()
+        private void calcCurrentMaxPage()
         {
             if (this.registoredCamera == 0)
             {
