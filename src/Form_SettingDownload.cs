@@ -59,9 +59,9 @@ namespace NetworkMoniteringnitRenvivel
             Properties.Settings.Default.wellatiaDownloadPort = txtWellatiaHttpPort.Text;
             Properties.Settings.Default.wellatiaDownloadWebUser = txtWebUserName.Text;
             Properties.Settings.Default.Save();
-            string confrimationTitle = m_main.dsAileConfig.getMessageTitle("AS001CNF004");
+            string confirmationTitle = m_main.dsAileConfig.getMessageTitle("AS001CNF004");
             string logMessage = m_main.dsAileConfig.getMessage("AS006I001");
-            Form_Confirmation formConfirm = new Form_Confirmation(confrimationTitle, new string[] { logMessage });
+            Form_Confirmation formConfirm = new Form_Confirmation(confirmationTitle, new string[] { logMessage });
             DialogResult result = formConfirm.ShowDialog();
             formConfirm.Dispose();
             if (result != DialogResult.OK)
@@ -71,7 +71,7 @@ namespace NetworkMoniteringnitRenvivel
 
             this.btnSettingDownload.Enabled = false;
 
-            if (!inputValidae(ref errMessageId))
+            if (!inputValidate(ref errMessageId))
             {
                 success = false;
                 messageId = "AS001ERR004";
@@ -104,7 +104,7 @@ namespace NetworkMoniteringnitRenvivel
                 WebResponse webRes = null;
                 String url = "";
                 NetworkCredential nc;
-                Stream reponseStream = null;
+                Stream responseStream = null;
                 String responseJsonStr = "";
                 int status;
                 string message = "";
@@ -137,12 +137,12 @@ namespace NetworkMoniteringnitRenvivel
 
                     // ポスト情報取得処理
                     getWebAccessResponse(webReq, 0, 50, ref webRes, ref statusCode, ref errMessageId);
-                    reponseStream = webRes.GetResponseStream();
-                    StreamReader sr = new StreamReader(reponseStream, enc);
+                    responseStream = webRes.GetResponseStream();
+                    StreamReader sr = new StreamReader(responseStream, enc);
 
                     responseJsonStr = sr.ReadToEnd();
                     sr.Close();
-                    reponseStream.Close();
+                    responseStream.Close();
 
                     dynamic json = DynamicJson.Parse(responseJsonStr);
                     status = (int)json.status;
@@ -177,7 +177,7 @@ namespace NetworkMoniteringnitRenvivel
                             webReq.PreAuthenticate = true;
                             webReq.Credentials = nc;
                             getWebAccessResponse(webReq, 50, 100, ref webRes, ref statusCode, ref errMessageId);
-                            reponseStream = webRes.GetResponseStream();
+                            responseStream = webRes.GetResponseStream();
 
                             try
                             {
@@ -186,7 +186,7 @@ namespace NetworkMoniteringnitRenvivel
                                 byte[] readData = new byte[1024];
                                 while (true)
                                 {
-                                    readSize = reponseStream.Read(readData, 0, readData.Length);
+                                    readSize = responseStream.Read(readData, 0, readData.Length);
                                     if (readSize == 0)
                                     {
                                         break;
@@ -194,9 +194,9 @@ namespace NetworkMoniteringnitRenvivel
                                     destStream.Write(readData, 0, readSize);
                                 }
                                 destStream.Close();
-                                reponseStream.Close();
+                                responseStream.Close();
 
-                                bool loopEnd = true;
+                                bool fileSelected = true;
                                 bool fileHandleClose = false;
                                 String fileName = "";
                                 this.pnlDownloadWait.Visible = false;
@@ -228,11 +228,11 @@ namespace NetworkMoniteringnitRenvivel
                                     else
                                     {
                                         // ファイル名未入力の場合、ループを抜け、上書き保存を実行しない
-                                        loopEnd = false;
+                                        fileSelected = false;
                                         fileHandleClose = true;
                                     }
                                 }
-                                if (loopEnd)
+                                if (fileSelected)
                                 {
                                     if (File.Exists(fileName))
                                     {
@@ -256,9 +256,9 @@ namespace NetworkMoniteringnitRenvivel
                                 {
                                     destStream.Close();
                                 }
-                                if (reponseStream != null)
+                                if (responseStream != null)
                                 {
-                                    reponseStream.Close();
+                                    responseStream.Close();
                                 }
                             }
                         }
@@ -349,13 +349,12 @@ namespace NetworkMoniteringnitRenvivel
             wellatiaSettingSaveFileDialog.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Downloads");
         }
 
-        private bool inputValidae(ref string messageId)
+        private bool inputValidate(ref string messageId)
         {
             // IPアドレスチェック
-            IPAddress ipAddr;
             try
             {
-                ipAddr = IPAddress.Parse(wellatiaIpInputControl.GetAddressValue());
+                IPAddress.Parse(wellatiaIpInputControl.GetAddressValue());
             }
             catch
             {

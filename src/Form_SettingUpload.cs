@@ -97,11 +97,11 @@ namespace NetworkMoniteringnitRenvivel
 
         private void selectUploadWellatiaSettingFile()
         {
-            string upfIp = "";
+            string uploadFilePath = "";
             if (openUploadFileDialog.ShowDialog() == DialogResult.OK)
-                upfIp = openUploadFileDialog.FileName;
+                uploadFilePath = openUploadFileDialog.FileName;
 
-            txtUploadSettingFile.Text = upfIp;
+            txtUploadSettingFile.Text = uploadFilePath;
             txtUploadSettingFile.SelectionStart = txtUploadSettingFile.Text.Length;
         }
 
@@ -110,11 +110,10 @@ namespace NetworkMoniteringnitRenvivel
         /************************************************************/
         private void btnSettingUpload_Click(object sender, EventArgs e)
         {
-            bool errFlag = true;
+            bool success = true;
             string messageId = "";
             string detailId = "";
 
-            Cursor tmpCurCursor = Cursor.Current;
             bool isMainClose = false;
 
             HttpStatusCode statusCode = HttpStatusCode.OK;
@@ -139,9 +138,9 @@ namespace NetworkMoniteringnitRenvivel
             btnSettingUpload.Enabled = false;
 
             // 入力値チェック
-            if (!inputValidae(ref detailId))
+            if (!inputValidate(ref detailId))
             {
-                errFlag = false;
+                success = false;
                 messageId = "AS001ERR004";
             }
             else
@@ -156,7 +155,7 @@ namespace NetworkMoniteringnitRenvivel
                     wellatiaIpInputControl.GetAddressValue(), txtWellatiaHttpPort.Text,
                     txtWebUserName.Text, txtWebAccessPasswd.Text, ref statusCode))
                 {
-                    errFlag = false;
+                    success = false;
 
                     if (detailId.Equals("AS006E006"))
                         messageId = "AS001ERR011";
@@ -167,7 +166,7 @@ namespace NetworkMoniteringnitRenvivel
                 }
             }
 
-            if (errFlag)
+            if (success)
             {
                 Encoding enc = Encoding.UTF8;
 
@@ -209,7 +208,7 @@ namespace NetworkMoniteringnitRenvivel
                 // Basic 認証
                 request.PreAuthenticate = true;
                 nc = new NetworkCredential(txtWebUserName.Text, txtWebAccessPasswd.Text);
-                request.Credentials = nc; ;
+                request.Credentials = nc;
 
                 // HTTP POST
                 request.Method = "POST";
@@ -291,7 +290,7 @@ namespace NetworkMoniteringnitRenvivel
 
                                 // Basic 認証
                                 request.PreAuthenticate = true;
-                                request.Credentials = nc; ;
+                                request.Credentials = nc;
 
                                 // HTTP POST
                                 request.Method = "POST";
@@ -332,14 +331,14 @@ namespace NetworkMoniteringnitRenvivel
                                         }
                                         else
                                         {
-                                            errFlag = false;
+                                            success = false;
                                             messageId = "AS001ERR007";
                                             checkMessage = resultMessage.ToUpper().Replace("<BR>", System.Environment.NewLine);
                                         }
                                     }
                                     catch
                                     {
-                                        errFlag = false;
+                                        success = false;
                                         messageId = "AS001ERR008";
                                     }
                                     finally
@@ -354,32 +353,32 @@ namespace NetworkMoniteringnitRenvivel
                                 }
                                 catch
                                 {
-                                    errFlag = false;
+                                    success = false;
                                     messageId = "AS001ERR008";
                                 }
                             }
                             else
                             {
-                                errFlag = false;
+                                success = false;
                                 messageId = "AS001ERR007";
                                 checkMessage = resultMessage.ToUpper().Replace("<BR>", System.Environment.NewLine);
                             }
                         }
                         catch
                         {
-                            errFlag = false;
+                            success = false;
                             messageId = "AS001ERR008";
                         }
                     }
                     catch
                     {
-                        errFlag = false;
+                        success = false;
                         messageId = "AS001ERR008";
                     }
                 }
                 catch
                 {
-                    errFlag = false;
+                    success = false;
                     messageId = "AS001ERR010";
                     detailId = "AS007E006";
                 }
@@ -393,7 +392,7 @@ namespace NetworkMoniteringnitRenvivel
                         resStream.Close();
                 }
 
-                if (!errFlag)
+                if (!success)
                     messageConf = checkMessage;
             }
             else
@@ -401,7 +400,7 @@ namespace NetworkMoniteringnitRenvivel
                 messageConf = "";
             }
 
-            if (!errFlag)
+            if (!success)
             {
                 uploadProgressBar.Value = 100;
 
@@ -455,7 +454,7 @@ namespace NetworkMoniteringnitRenvivel
         /*  データ転送関連                                            */
         /*------------------------------------------------------------*/
         // Aileun本体へのバイナリファイル送信時の入力情報チェック
-        private bool inputValidae(ref string messageId)
+        private bool inputValidate(ref string messageId)
         {
             // IPアドレスチェック
             try
@@ -596,10 +595,10 @@ namespace NetworkMoniteringnitRenvivel
         private void getWebAccessRequestStream(WebRequest request, int prgInitVal, int prgMaxVal, ref Stream reqStream, ref HttpStatusCode statusCode, ref string messageId)
         {
             // バックグラウンドワーカーのオブジェクトの作成
-            BackgroundWorker bikwRead = new BackgroundWorker();
+            BackgroundWorker reqStreamWorker = new BackgroundWorker();
 
             // 処理内容のDoWorkイベントハンドラを追加します
-            bikwRead.DoWork += new DoWorkEventHandler(webReqSteamWorker_DoWork);
+            reqStreamWorker.DoWork += new DoWorkEventHandler(webReqStreamWorker_DoWork);
 
             // 待機用変数の初期化
             uploadProgressBar.Value = prgInitVal;
@@ -610,7 +609,7 @@ namespace NetworkMoniteringnitRenvivel
             asyncOtherException = null;
 
             // 非同期でのコールバックを開始
-            bikwRead.RunWorkerAsync(request);
+            reqStreamWorker.RunWorkerAsync(request);
 
             // 非同期でのコールバック結果受信と、受信待ちの間の画面更新
             int counter = 1;
@@ -670,10 +669,10 @@ namespace NetworkMoniteringnitRenvivel
         private void getWebAccessResponse(WebRequest request, int prgInitVal, int prgMaxVal, ref WebResponse response, ref HttpStatusCode statusCode, ref string messageId)
         {
             // バックグラウンドワーカーのオブジェクトの作成
-            BackgroundWorker bikwRead = new BackgroundWorker();
+            BackgroundWorker webAccessWorker = new BackgroundWorker();
 
             // 処理内容のDoWorkイベントハンドラを追加します
-            bikwRead.DoWork += new DoWorkEventHandler(webAccessWorker_DoWork);
+            webAccessWorker.DoWork += new DoWorkEventHandler(webAccessWorker_DoWork);
 
             // 待機用変数の初期化
             uploadProgressBar.Value = prgInitVal;
@@ -684,7 +683,7 @@ namespace NetworkMoniteringnitRenvivel
             asyncOtherException = null;
 
             // 非同期でのコールバックを開始
-            bikwRead.RunWorkerAsync(request);
+            webAccessWorker.RunWorkerAsync(request);
 
             // 非同期でのコールバック結果受信と、受信待ちの間の画面更新
             int counter = 1;
@@ -744,14 +743,14 @@ namespace NetworkMoniteringnitRenvivel
         static private Stream asyncReqStream;
         static private WebException asyncAccessException;
         static private Exception asyncOtherException;
-        void webReqSteamWorker_DoWork(object sender, DoWorkEventArgs e)
+        void webReqStreamWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             //バックグラウンドで行う処理
-            HttpWebRequest bikwRequest = e.Argument as HttpWebRequest;
+            HttpWebRequest request = e.Argument as HttpWebRequest;
 
             try
             {
-                asyncReqStream = bikwRequest.GetRequestStream();
+                asyncReqStream = request.GetRequestStream();
             }
             catch (WebException webEx)
             {
@@ -772,11 +771,11 @@ namespace NetworkMoniteringnitRenvivel
         void webAccessWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             //バックグラウンドで行う処理
-            HttpWebRequest bikwRequest = e.Argument as HttpWebRequest;
+            HttpWebRequest request = e.Argument as HttpWebRequest;
 
             try
             {
-                asyncGetResponse = bikwRequest.GetResponse();
+                asyncGetResponse = request.GetResponse();
             }
             catch (WebException webEx)
             {

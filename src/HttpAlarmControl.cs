@@ -99,7 +99,7 @@ namespace NetworkMoniteringnitRenvivel
                 else
                 {
                     ret = false;
-                };
+                }
             }
             return ret;
         }
@@ -209,13 +209,13 @@ namespace NetworkMoniteringnitRenvivel
                 if (httpAlarmSetting.httpAlarm_ShowTime != null && !httpAlarmSetting.httpAlarm_ShowTime.Equals(""))
                 {
                     int tmp_httpAlarm_ShowTime = Int32.Parse(httpAlarmSetting.httpAlarm_ShowTime);
-                    string tmp_httpAlarm_Test = httpAlarmSetting.httpAlarm_ShowTime;
+                    string tmp_httpAlarm_ShowTimeText = httpAlarmSetting.httpAlarm_ShowTime;
                     if (tmp_httpAlarm_ShowTime < MIN_ALARM_SHOW_TIME || tmp_httpAlarm_ShowTime > MAX_ALARM_SHOW_TIME)
                     {
                         //範囲外の場合はデフォルト値を設定する
-                        tmp_httpAlarm_Test = NetworkMoniteringnitRenvivel.Properties.Settings.Default.DefaultHttpAlarmShowTime;
+                        tmp_httpAlarm_ShowTimeText = NetworkMoniteringnitRenvivel.Properties.Settings.Default.DefaultHttpAlarmShowTime;
                     }
-                    txtHttpAlarmShowTime.Text = tmp_httpAlarm_Test;
+                    txtHttpAlarmShowTime.Text = tmp_httpAlarm_ShowTimeText;
                 }
 
                 if (httpAlarmSetting.httpAlarm_WebAuth != null && !httpAlarmSetting.httpAlarm_WebAuth.Equals(""))
