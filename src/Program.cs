@@ -47,7 +47,7 @@ namespace NetworkMoniteringnitRenvivel
 
                     try
                     {
-                        // DeliveryFormatConfigのIPアドレス・ポート・認証IDを初期化
+                        // アップロード・ダウンロード先のIPアドレス・ポート・認証IDを初期化
                         Settings.Default.wellatiaUploadIp = Settings.Default.DefaultIPAddress;
                         Settings.Default.wellatiaUploadPort = Settings.Default.DefaultPort;
                         Settings.Default.wellatiaUploadWebUser = Settings.Default.DefaultWebAccessUser;
@@ -84,10 +84,10 @@ namespace NetworkMoniteringnitRenvivel
 
         private static void createWellatiaConfigDirectory()
         {
-            string wellatiaConfigaDir = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory);
-            if (!Directory.Exists(wellatiaConfigaDir))
+            string wellatiaConfigDir = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory);
+            if (!Directory.Exists(wellatiaConfigDir))
             {
-                Directory.CreateDirectory(wellatiaConfigaDir);
+                Directory.CreateDirectory(wellatiaConfigDir);
             }
         }
 

@@ -64,7 +64,7 @@ namespace NetworkMoniteringnitRenvivel
         public static bool isIpFormat(string data)
         {
             bool retVal = true;
-            if ((data.Length - data.Replace(".".ToString(), "").Length) != 3)
+            if ((data.Length - data.Replace(".", "").Length) != 3)
             {
                 return false;
             }

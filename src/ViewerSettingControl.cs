@@ -87,8 +87,6 @@ namespace NetworkMoniteringnitRenvivel
 
         public void setControlDataFromConfig(List<ViewerCameraInfo> data, List<CameraInfo> cameraConfig)
         {
-            int maxView = getMaxViewerNumber();
-
             if (data.Count != 0)
             {
                 for (int i = 0; i < data.Count; i++)

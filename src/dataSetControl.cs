@@ -162,9 +162,9 @@ namespace NetworkMoniteringnitRenvivel
             return (dsSettings.SupportMakerRow[])dsAileSettings.Tables["SupportMaker"].Select("","VIndex");
         }
 
-        public dsSettings.SupportMakerRow getSupportMaker(String vMmakerName)
+        public dsSettings.SupportMakerRow getSupportMaker(String vMakerName)
         {
-            return (dsSettings.SupportMakerRow)dsAileSettings.Tables["SupportMaker"].Select("VMakerName='" + escapeFilterValue(vMmakerName) + "'", "VIndex")[0];
+            return (dsSettings.SupportMakerRow)dsAileSettings.Tables["SupportMaker"].Select("VMakerName='" + escapeFilterValue(vMakerName) + "'", "VIndex")[0];
         }
         public int getMakerBranchNo(int makerNo, string vMakerName)
         {

@@ -556,22 +556,22 @@ namespace NetworkMoniteringnitRenvivel
 			return true;
 		}
 
-		public static bool validateDnsLimited(string ntp)
+		public static bool validateDnsLimited(string dns)
 		{
-			if (!(ntp.Equals("")))
+			if (!(dns.Equals("")))
 			{
 				//先頭が224.0.0.0以上のクラスDは使用不可
-				if (int.Parse(ntp.Split('.')[0]) >= 224)
+				if (int.Parse(dns.Split('.')[0]) >= 224)
 				{
 					return false;
 				}
 				//ループバックアドレスのNGチェック
-				if (System.Net.IPAddress.IsLoopback(System.Net.IPAddress.Parse(ntp)))
+				if (System.Net.IPAddress.IsLoopback(System.Net.IPAddress.Parse(dns)))
 				{
 					return false;
 				}
 				//0.0.0.0のNGチェック
-				if (Properties.Settings.Default.All0IpAddress.Equals(ntp))
+				if (Properties.Settings.Default.All0IpAddress.Equals(dns))
 				{
 					return false;
 				}

@@ -156,15 +156,15 @@ namespace NetworkMoniteringnitRenvivel
         /// <returns>正規表現エスケープしたシンボル</returns>
         public static string SymbolRegexEscap(string symbol, string escapeSymbols)
         {
-            string regicalSymbols = symbol; //対象文字列
+            string regexSymbols = symbol; //対象文字列
             for (int i = 0; i < escapeSymbols.Length; ++i)
             { 
                 string escapeBufStr = escapeSymbols[i].ToString();
                 string escapeString = @"\" + escapeBufStr;
-                regicalSymbols = regicalSymbols.Replace(escapeBufStr, escapeString);
+                regexSymbols = regexSymbols.Replace(escapeBufStr, escapeString);
             }
-            regicalSymbols = regicalSymbols.Replace(@"\\", @"\");
-            return regicalSymbols;
+            regexSymbols = regexSymbols.Replace(@"\\", @"\");
+            return regexSymbols;
         }
     }
 
