@@ -625,6 +625,7 @@ namespace NetworkMoniteringnitRenvivel
                 {
                     answer = false;
                 }
+                msgForm.Dispose();
             }
 
             if (answer == true)

@@ -259,6 +259,7 @@ namespace NetworkMoniteringnitRenvivel
                 {
                     ret = false;
                 }
+                confirmationform.Dispose();
             }
             return ret;
         }
@@ -339,6 +340,7 @@ namespace NetworkMoniteringnitRenvivel
                     {
                         DeleteDataGridViewRow(dgv, e);
                     }
+                    confirmationform.Dispose();
                 }
             }
         }

@@ -177,6 +177,7 @@ namespace NetworkMoniteringnitRenvivel
                 wellatiaEditConfigMenuList.SelectedIndex = Properties.Settings.Default.NetworkConfigControlIndex;
                 m_currentcontrol.MoveInThisView();
             }
+            confirmForm.Dispose();
         }
 
         /// <summary>
@@ -1070,7 +1071,7 @@ namespace NetworkMoniteringnitRenvivel
             int camMaxNo = getMaxCameraNumber();
             if (viewerConfig.viewerCameraInfo.Count < camMaxNo) {
                 int loopCount = camMaxNo - viewerConfig.viewerCameraInfo.Count;
-                int viewerNo = viewerConfig.viewerCameraInfo.Count - 1;
+                int viewerNo = viewerConfig.viewerCameraInfo.Count;
 
                 for (int loopNo = 0; loopNo < loopCount; loopNo++) {
                     int viewNo = loopNo + viewerNo;
@@ -2852,6 +2853,7 @@ namespace NetworkMoniteringnitRenvivel
                     if (errRes != null) {
                         statusCode = errRes.StatusCode;
                         messageId = "AS006E003";
+                        errRes.Close();
                     } else {
                         statusCode = (HttpStatusCode)0;
                         if (((WebException)ex).Status == WebExceptionStatus.Timeout ||

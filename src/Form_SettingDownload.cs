@@ -299,6 +299,10 @@ namespace NetworkMoniteringnitRenvivel
                 }
                 finally
                 {
+                    if (responseStream != null)
+                    {
+                        responseStream.Close();
+                    }
                     Cursor.Current = currentCursor;
                 }
             }
@@ -412,8 +416,8 @@ namespace NetworkMoniteringnitRenvivel
             while (asyncGetResponse == null && asyncAccessException == null && asyncOtherException == null)
             {
                 this.pnlDownloadWait.Update();
-                int step = i * ((prgMaxVal - prgInitVal) / (request.Timeout / 1000 + 1));
-                step = step > prgMaxVal ? prgMaxVal : step;
+                int step = i * (prgMaxVal - prgInitVal) / (request.Timeout / 1000 + 1);
+                step = step > prgMaxVal - prgInitVal ? prgMaxVal - prgInitVal : step;
                 this.downloadProgressBar.Value = prgInitVal + step;
                 Thread.Sleep(1000);
                 i++;

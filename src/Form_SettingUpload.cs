@@ -268,6 +268,7 @@ namespace NetworkMoniteringnitRenvivel
                             resStream = response.GetResponseStream();
                             reader = new StreamReader(resStream, enc);
                             dynamic responce = DynamicJson.Parse(reader.ReadToEnd());
+                            reader.Close();
                             resultCode = (int)responce.status;
                             resultMessage = responce.message;
 
@@ -386,7 +387,7 @@ namespace NetworkMoniteringnitRenvivel
                 {
                     if (fs != null)
                         fs.Close();
-                    if (resStream != null)
+                    if (reqStream != null)
                         reqStream.Close();
                     if (resStream != null)
                         resStream.Close();
@@ -550,7 +551,7 @@ namespace NetworkMoniteringnitRenvivel
                         break;
                 }
 
-                if (!deviceFolder.Equals(""))
+                if (Directory.Exists(deviceFolder))
                 {
                     string[] filePaths = Directory.GetFiles(Path.Combine(deviceFolder, "config"));
                     for (int i = 0; i < filePaths.Length; i++)
@@ -617,8 +618,8 @@ namespace NetworkMoniteringnitRenvivel
             {
                 pnlUploadWait.Update();
 
-                int tmpProgressVal = counter * ((prgMaxVal - prgInitVal) / (request.Timeout / 1000 + 1));
-                tmpProgressVal = (tmpProgressVal > prgMaxVal) ? prgMaxVal : tmpProgressVal;
+                int tmpProgressVal = counter * (prgMaxVal - prgInitVal) / (request.Timeout / 1000 + 1);
+                tmpProgressVal = (tmpProgressVal > prgMaxVal - prgInitVal) ? prgMaxVal - prgInitVal : tmpProgressVal;
                 uploadProgressBar.Value = prgInitVal + tmpProgressVal;
 
                 System.Threading.Thread.Sleep(1000);
@@ -691,8 +692,8 @@ namespace NetworkMoniteringnitRenvivel
             {
                 pnlUploadWait.Update();
 
-                int tmpProgressVal = counter * ((prgMaxVal - prgInitVal) / (request.Timeout / 1000 + 1));
-                tmpProgressVal = (tmpProgressVal > prgMaxVal) ? prgMaxVal : tmpProgressVal;
+                int tmpProgressVal = counter * (prgMaxVal - prgInitVal) / (request.Timeout / 1000 + 1);
+                tmpProgressVal = (tmpProgressVal > prgMaxVal - prgInitVal) ? prgMaxVal - prgInitVal : tmpProgressVal;
                 uploadProgressBar.Value = prgInitVal + tmpProgressVal;
 
                 System.Threading.Thread.Sleep(1000);

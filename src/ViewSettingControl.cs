@@ -171,6 +171,7 @@ namespace NetworkMoniteringnitRenvivel{
 				else{
 					retVal = false;
 				}
+				cnf.Dispose();
 			}
 			return retVal;
 		}

@@ -9,7 +9,7 @@ namespace NetworkMoniteringnitRenvivel
     public partial class ViewerSettingControl : UserControl
     {
         private int cur_page = 0;
-        private int PageMax = (int) Math.Round((double) Settings.Default.CameraMaxNumber / Settings.Default.MaxViewerViewPerPage + 0.5);
+        private int PageMax = (int) Math.Ceiling((double) Settings.Default.CameraMaxNumber / Settings.Default.MaxViewerViewPerPage);
         public ViewerSettingControl()
         {
             InitializeComponent();

@@ -65,8 +65,8 @@ namespace NetworkMoniteringnitRenvivel
 			//入力値チェック
 			if (ret)
 			{
-				Int32 portValue = Convert.ToInt32(port);
-				if ((portValue < 0x01) || (0xFFFF < portValue))
+				Int32 portValue;
+				if (!Int32.TryParse(port, out portValue) || (portValue < 0x01) || (0xFFFF < portValue))
 				{
 					messageId = "AS003E006";
 					ret = false;
@@ -145,8 +145,8 @@ namespace NetworkMoniteringnitRenvivel
 			//入力値チェック
 			if (ret)
 			{
-				Int32 portValue = Convert.ToInt32(port);
-				if ((portValue < 0x0000) || (0xFFFF < portValue))
+				Int32 portValue;
+				if (!Int32.TryParse(port, out portValue) || (portValue < 0x0000) || (0xFFFF < portValue))
 				{
 					messageId = "AS003E006";
 					ret = false;
@@ -605,8 +605,8 @@ namespace NetworkMoniteringnitRenvivel
 			//入力値チェック
 			if (ret)
 			{
-				Int32 portValue = Convert.ToInt32(port);
-				if ((portValue < 0x01) || (0xffff < portValue))
+				Int32 portValue;
+				if (!Int32.TryParse(port, out portValue) || (portValue < 0x01) || (0xffff < portValue))
 				{
 					messageId = "AS002E001";
 					ret = false;
@@ -710,7 +710,7 @@ namespace NetworkMoniteringnitRenvivel
 			//入力値チェック
 			//数値チェック
 			if ((ret) &&
-				(!(new Regex(@"\d{5}")).IsMatch(passwd)))
+				(!(new Regex(@"^\d{5}$")).IsMatch(passwd)))
 			{
 				messageId = "AS002E011";
 				ret = false;

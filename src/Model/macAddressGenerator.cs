@@ -67,7 +67,7 @@ namespace NetworkMoniteringnitRenvivel
             {
                 for (int i = 1; i < mac.Length; i++)
                 {
-                    mac[i] = r.Next(0x00, 0xFF);
+                    mac[i] = r.Next(0x00, 0x100);
                 }
 
                 macAddress =
